@@ -1,0 +1,8 @@
+namespace AxOfficeControlLIB {
+    
+    
+    /// <summary>
+    /// Raised after a file command completes, carrying the command item.
+    /// </summary>
+    public delegate void IDOfficeCtlEvents_AfterFileCommandEventHandler(object sender, IDOfficeCtlEvents_AfterFileCommandEvent e);
+}

@@ -1,0 +1,8 @@
+namespace AxOfficeControlLIB {
+    
+    
+    /// <summary>
+    /// Carries the server's returned data together with the error code.
+    /// </summary>
+    public delegate void IDOfficeCtlEvents_AfterPublishAsPDFToURLEventHandler(object sender, IDOfficeCtlEvents_AfterPublishAsPDFToURLEvent e);
+}
