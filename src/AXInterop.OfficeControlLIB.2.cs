@@ -11,128 +11,128 @@ namespace AxOfficeControlLIB
         /// </summary>
         public event IDOfficeCtlEvents_OnPublishAsTifToURLEventHandler OnPublishAsTifToURL
         {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.onPublishAsTifToURLHandler += value; }
+            remove { this.onPublishAsTifToURLHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnPublishAsNtkfToURLEventHandler OnPublishAsNtkfToURL
         {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.onPublishAsNtkfToURLHandler += value; }
+            remove { this.onPublishAsNtkfToURLHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnSaveNCOToURLEventHandler OnSaveNCOToURL
         {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.onSaveNCOToURLHandler += value; }
+            remove { this.onSaveNCOToURLHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnOpenNCOFromURLEventHandler OnOpenNCOFromURL
         {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.onOpenNCOFromURLHandler += value; }
+            remove { this.onOpenNCOFromURLHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnDoWebExecute2EventHandler OnDoWebExecute2
         {
-            add { this.bq += value; }
-            remove { this.bq -= value; }
+            add { this.onDoWebExecute2Handler += value; }
+            remove { this.onDoWebExecute2Handler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterSaveAsPDFFileEventHandler AfterSaveAsPDFFile
         {
-            add { this.br += value; }
-            remove { this.br -= value; }
+            add { this.afterSaveAsPDFFileHandler += value; }
+            remove { this.afterSaveAsPDFFileHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnClickHyperLinkEventHandler OnClickHyperLink
         {
-            add { this.bs += value; }
-            remove { this.bs -= value; }
+            add { this.onClickHyperLinkHandler += value; }
+            remove { this.onClickHyperLinkHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnClickCustomContextMenuEventHandler OnClickCustomContextMenu
         {
-            add { this.bt += value; }
-            remove { this.bt -= value; }
+            add { this.onClickCustomContextMenuHandler += value; }
+            remove { this.onClickCustomContextMenuHandler -= value; }
         }
 
         public event EventHandler OnBeforeLeftClick
         {
-            add { this.bu += value; }
-            remove { this.bu -= value; }
+            add { this.simpleEventHandler7 += value; }
+            remove { this.simpleEventHandler7 -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterSaveToLocalEventHandler AfterSaveToLocal
         {
-            add { this.bv += value; }
-            remove { this.bv -= value; }
+            add { this.afterSaveToLocalHandler += value; }
+            remove { this.afterSaveToLocalHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterSaveToURLEventHandler AfterSaveToURL
         {
-            add { this.bw += value; }
-            remove { this.bw -= value; }
+            add { this.afterSaveToURLHandler += value; }
+            remove { this.afterSaveToURLHandler -= value; }
         }
 
         public event EventHandler BeforeToolbarSign
         {
-            add { this.bx += value; }
-            remove { this.bx -= value; }
+            add { this.simpleEventHandler8 += value; }
+            remove { this.simpleEventHandler8 -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterToolbarSignEventHandler AfterToolbarSign
         {
-            add { this.bz += value; }
-            remove { this.bz -= value; }
+            add { this.afterToolbarSignHandler += value; }
+            remove { this.afterToolbarSignHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterSelPdfContentEventHandler AfterSelPdfContent
         {
-            add { this.ca += value; }
-            remove { this.ca -= value; }
+            add { this.afterSelPdfContentHandler += value; }
+            remove { this.afterSelPdfContentHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterCheckLicenseEventHandler AfterCheckLicense
         {
-            add { this.cb += value; }
-            remove { this.cb -= value; }
+            add { this.afterCheckLicenseHandler += value; }
+            remove { this.afterCheckLicenseHandler -= value; }
         }
 
         public event EventHandler AfterControlCreateFinished
         {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
+            add { this.simpleEventHandler9 += value; }
+            remove { this.simpleEventHandler9 -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterPdfKeywordSignEventHandler AfterPdfKeywordSign
         {
-            add { this.cd += value; }
-            remove { this.cd -= value; }
+            add { this.afterPdfKeywordSignHandler += value; }
+            remove { this.afterPdfKeywordSignHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_BeforeControlDestroyEventHandler BeforeControlDestroy
         {
-            add { this.ce += value; }
-            remove { this.ce -= value; }
+            add { this.beforeControlDestroyHandler += value; }
+            remove { this.beforeControlDestroyHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnSheetActivateEventHandler OnSheetActivate
         {
-            add { this.cf += value; }
-            remove { this.cf -= value; }
+            add { this.onSheetActivateHandler += value; }
+            remove { this.onSheetActivateHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnSaveAsOFDToURLEventHandler OnSaveAsOFDToURL
         {
-            add { this.cg += value; }
-            remove { this.cg -= value; }
+            add { this.onSaveAsOFDToURLHandler += value; }
+            remove { this.onSaveAsOFDToURLHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_OnBeforePrintCopyNumEventHandler OnBeforePrintCopyNum
         {
-            add { this.ch += value; }
-            remove { this.ch -= value; }
+            add { this.onBeforePrintCopyNumHandler += value; }
+            remove { this.onBeforePrintCopyNumHandler -= value; }
         }
 
 

@@ -53,73 +53,181 @@ namespace AxOfficeControlLIB
         }
 
         /// <summary>
-        /// Every event keeps its own single-letter backing field; pairing an event with the wrong
-        /// field would route subscribers to another event's callbacks.
+        /// Every event keeps its own backing field; pairing an event with the wrong field would
+        /// route subscribers to another event's callbacks.
         /// </summary>
+        public event IDOfficeCtlEvents_OnFileCommandEventHandler OnFileCommand
+        {
+            add { CombineEventHandler(ref onFileCommandHandler, value); }
+            remove { RemoveEventHandler(ref onFileCommandHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnDocumentOpenedEventHandler OnDocumentOpened
+        {
+            add { CombineEventHandler(ref onDocumentOpenedHandler, value); }
+            remove { RemoveEventHandler(ref onDocumentOpenedHandler, value); }
+        }
+
+        public event EventHandler OnDocumentClosed
+        {
+            add { CombineEventHandler(ref simpleEventHandler1, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler1, value); }
+        }
+
+        public event EventHandler AfterPreviewClosed
+        {
+            add { CombineEventHandler(ref simpleEventHandler2, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler2, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnStatusChangeEventHandler OnStatusChange
+        {
+            add { CombineEventHandler(ref onStatusChangeHandler, value); }
+            remove { RemoveEventHandler(ref onStatusChangeHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnWebGetFinishedEventHandler OnWebGetFinished
+        {
+            add { CombineEventHandler(ref onWebGetFinishedHandler, value); }
+            remove { RemoveEventHandler(ref onWebGetFinishedHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnWebExecuteFinishedEventHandler OnWebExecuteFinished
+        {
+            add { CombineEventHandler(ref onWebExecuteFinishedHandler, value); }
+            remove { RemoveEventHandler(ref onWebExecuteFinishedHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnCustomMenuCmdEventHandler OnCustomMenuCmd
+        {
+            add { CombineEventHandler(ref onCustomMenuCmdHandler, value); }
+            remove { RemoveEventHandler(ref onCustomMenuCmdHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnCustomFileMenuCmdEventHandler OnCustomFileMenuCmd
+        {
+            add { CombineEventHandler(ref onCustomFileMenuCmdHandler, value); }
+            remove { RemoveEventHandler(ref onCustomFileMenuCmdHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_AfterHandSignOrDrawEventHandler AfterHandSignOrDraw
+        {
+            add { CombineEventHandler(ref afterHandSignOrDrawHandler, value); }
+            remove { RemoveEventHandler(ref afterHandSignOrDrawHandler, value); }
+        }
+
+        public event EventHandler AfterCheckSign
+        {
+            add { CombineEventHandler(ref simpleEventHandler3, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler3, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnSignSelectEventHandler OnSignSelect
+        {
+            add { CombineEventHandler(ref onSignSelectHandler, value); }
+            remove { RemoveEventHandler(ref onSignSelectHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnSheetSelectionChangeEventHandler OnSheetSelectionChange
+        {
+            add { CombineEventHandler(ref onSheetSelectionChangeHandler, value); }
+            remove { RemoveEventHandler(ref onSheetSelectionChangeHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnSheetBeforeDoubleClickEventHandler OnSheetBeforeDoubleClick
+        {
+            add { CombineEventHandler(ref onSheetBeforeDoubleClickHandler, value); }
+            remove { RemoveEventHandler(ref onSheetBeforeDoubleClickHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnSheetBeforeRightClickEventHandler OnSheetBeforeRightClick
+        {
+            add { CombineEventHandler(ref onSheetBeforeRightClickHandler, value); }
+            remove { RemoveEventHandler(ref onSheetBeforeRightClickHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnWordWPSSelChangeEventHandler OnWordWPSSelChange
+        {
+            add { CombineEventHandler(ref onWordWPSSelChangeHandler, value); }
+            remove { RemoveEventHandler(ref onWordWPSSelChangeHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnSheetChangeEventHandler OnSheetChange
+        {
+            add { CombineEventHandler(ref onSheetChangeHandler, value); }
+            remove { RemoveEventHandler(ref onSheetChangeHandler, value); }
+        }
+
+        public event IDOfficeCtlEvents_OnCustomMenuCmd2EventHandler OnCustomMenuCmd2
+        {
+            add { CombineEventHandler(ref onCustomMenuCmd2Handler, value); }
+            remove { RemoveEventHandler(ref onCustomMenuCmd2Handler, value); }
+        }
+
         public event IDOfficeCtlEvents_AfterOpenFromURLEventHandler AfterOpenFromURL
         {
-            add { CombineEventHandler(ref t, value); }
-            remove { RemoveEventHandler(ref t, value); }
+            add { CombineEventHandler(ref afterOpenFromURLHandler, value); }
+            remove { RemoveEventHandler(ref afterOpenFromURLHandler, value); }
         }
 
         public event IDOfficeCtlEvents_BeforeOriginalMenuCommandEventHandler BeforeOriginalMenuCommand
         {
-            add { CombineEventHandler(ref u, value); }
-            remove { RemoveEventHandler(ref u, value); }
+            add { CombineEventHandler(ref beforeOriginalMenuCommandHandler, value); }
+            remove { RemoveEventHandler(ref beforeOriginalMenuCommandHandler, value); }
         }
 
         public event IDOfficeCtlEvents_BeforeAddSignEventHandler BeforeAddSign
         {
-            add { CombineEventHandler(ref v, value); }
-            remove { RemoveEventHandler(ref v, value); }
+            add { CombineEventHandler(ref beforeAddSignHandler, value); }
+            remove { RemoveEventHandler(ref beforeAddSignHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnDocActivatedEventHandler OnDocActivated
         {
-            add { CombineEventHandler(ref w, value); }
-            remove { RemoveEventHandler(ref w, value); }
+            add { CombineEventHandler(ref onDocActivatedHandler, value); }
+            remove { RemoveEventHandler(ref onDocActivatedHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnPrintPrnFromURLEventEventHandler OnPrintPrnFromURLEvent
         {
-            add { CombineEventHandler(ref x, value); }
-            remove { RemoveEventHandler(ref x, value); }
+            add { CombineEventHandler(ref onPrintPrnFromURLEventHandler, value); }
+            remove { RemoveEventHandler(ref onPrintPrnFromURLEventHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnWordBeforeRightClickEventHandler OnWordBeforeRightClick
         {
-            add { CombineEventHandler(ref y, value); }
-            remove { RemoveEventHandler(ref y, value); }
+            add { CombineEventHandler(ref onWordBeforeRightClickHandler, value); }
+            remove { RemoveEventHandler(ref onWordBeforeRightClickHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnPPTBeforeRightClickEventHandler OnPPTBeforeRightClick
         {
-            add { CombineEventHandler(ref z, value); }
-            remove { RemoveEventHandler(ref z, value); }
+            add { CombineEventHandler(ref onPPTBeforeRightClickHandler, value); }
+            remove { RemoveEventHandler(ref onPPTBeforeRightClickHandler, value); }
         }
 
         public event IDOfficeCtlEvents_BeforeDocUploadedEventHandler BeforeDocUploaded
         {
-            add { CombineEventHandler(ref aa, value); }
-            remove { RemoveEventHandler(ref aa, value); }
+            add { CombineEventHandler(ref beforeDocUploadedHandler, value); }
+            remove { RemoveEventHandler(ref beforeDocUploadedHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnBeforeDoSecSignEventHandler OnBeforeDoSecSign
         {
-            add { CombineEventHandler(ref ab, value); }
-            remove { RemoveEventHandler(ref ab, value); }
+            add { CombineEventHandler(ref onBeforeDoSecSignHandler, value); }
+            remove { RemoveEventHandler(ref onBeforeDoSecSignHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnBeforeDoSecSignFromEkeyEventHandler OnBeforeDoSecSignFromEkey
         {
-            add { CombineEventHandler(ref ac, value); }
-            remove { RemoveEventHandler(ref ac, value); }
+            add { CombineEventHandler(ref onBeforeDoSecSignFromEkeyHandler, value); }
+            remove { RemoveEventHandler(ref onBeforeDoSecSignFromEkeyHandler, value); }
         }
 
         public event IDOfficeCtlEvents_AfterPublishAsPDFToURLEventHandler AfterPublishAsPDFToURL
         {
-            add { CombineEventHandler(ref ad, value); }
-            remove { RemoveEventHandler(ref ad, value); }
+            add { CombineEventHandler(ref afterPublishAsPDFToURLHandler, value); }
+            remove { RemoveEventHandler(ref afterPublishAsPDFToURLHandler, value); }
         }
 
         /// <summary>
@@ -128,74 +236,74 @@ namespace AxOfficeControlLIB
         /// </summary>
         public event EventHandler OnPPTSlideShowBegin
         {
-            add { CombineEventHandler(ref ae, value); }
-            remove { RemoveEventHandler(ref ae, value); }
+            add { CombineEventHandler(ref simpleEventHandler4, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler4, value); }
         }
 
         public event EventHandler OnPPTSlideShowEnd
         {
-            add { CombineEventHandler(ref af, value); }
-            remove { RemoveEventHandler(ref af, value); }
+            add { CombineEventHandler(ref simpleEventHandler5, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler5, value); }
         }
 
         public event EventHandler OnPPTSlideShowNextSlide
         {
-            add { CombineEventHandler(ref ag, value); }
-            remove { RemoveEventHandler(ref ag, value); }
+            add { CombineEventHandler(ref simpleEventHandler6, value); }
+            remove { RemoveEventHandler(ref simpleEventHandler6, value); }
         }
 
         public event IDOfficeCtlEvents_OnSecSignSetInfoEventHandler OnSecSignSetInfo
         {
-            add { CombineEventHandler(ref ah, value); }
-            remove { RemoveEventHandler(ref ah, value); }
+            add { CombineEventHandler(ref onSecSignSetInfoHandler, value); }
+            remove { RemoveEventHandler(ref onSecSignSetInfoHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnWordBeforeDoubleClickEventHandler OnWordBeforeDoubleClick
         {
-            add { CombineEventHandler(ref ai, value); }
-            remove { RemoveEventHandler(ref ai, value); }
+            add { CombineEventHandler(ref onWordBeforeDoubleClickHandler, value); }
+            remove { RemoveEventHandler(ref onWordBeforeDoubleClickHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnCustomButtonOnMenuCmdEventHandler OnCustomButtonOnMenuCmd
         {
-            add { CombineEventHandler(ref aj, value); }
-            remove { RemoveEventHandler(ref aj, value); }
+            add { CombineEventHandler(ref onCustomButtonOnMenuCmdHandler, value); }
+            remove { RemoveEventHandler(ref onCustomButtonOnMenuCmdHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnScreenModeChangedEventHandler OnScreenModeChanged
         {
-            add { CombineEventHandler(ref ak, value); }
-            remove { RemoveEventHandler(ref ak, value); }
+            add { CombineEventHandler(ref onScreenModeChangedHandler, value); }
+            remove { RemoveEventHandler(ref onScreenModeChangedHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnSecSignDeletedEventHandler OnSecSignDeleted
         {
-            add { CombineEventHandler(ref al, value); }
-            remove { RemoveEventHandler(ref al, value); }
+            add { CombineEventHandler(ref onSecSignDeletedHandler, value); }
+            remove { RemoveEventHandler(ref onSecSignDeletedHandler, value); }
         }
 
         public event IDOfficeCtlEvents_AfterFileCommandEventHandler AfterFileCommand
         {
-            add { CombineEventHandler(ref am, value); }
-            remove { RemoveEventHandler(ref am, value); }
+            add { CombineEventHandler(ref afterFileCommandHandler, value); }
+            remove { RemoveEventHandler(ref afterFileCommandHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnSecSignCheckRightEventHandler OnSecSignCheckRight
         {
-            add { CombineEventHandler(ref an, value); }
-            remove { RemoveEventHandler(ref an, value); }
+            add { CombineEventHandler(ref onSecSignCheckRightHandler, value); }
+            remove { RemoveEventHandler(ref onSecSignCheckRightHandler, value); }
         }
 
         public event IDOfficeCtlEvents_AfterPublishAsNtkfToURLEventHandler AfterPublishAsNtkfToURL
         {
-            add { CombineEventHandler(ref ao, value); }
-            remove { RemoveEventHandler(ref ao, value); }
+            add { CombineEventHandler(ref afterPublishAsNtkfToURLHandler, value); }
+            remove { RemoveEventHandler(ref afterPublishAsNtkfToURLHandler, value); }
         }
 
         public event IDOfficeCtlEvents_AfterSaveAsNtkfToLocalEventHandler AfterSaveAsNtkfToLocal
         {
-            add { CombineEventHandler(ref ap, value); }
-            remove { RemoveEventHandler(ref ap, value); }
+            add { CombineEventHandler(ref afterSaveAsNtkfToLocalHandler, value); }
+            remove { RemoveEventHandler(ref afterSaveAsNtkfToLocalHandler, value); }
         }
     }
 }

@@ -1,8 +1,4 @@
 namespace AxOfficeControlLIB {
-    [System.ComponentModel.DefaultProperty("_Value")]
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute(@"{a64e3073-2016-4baf-a89d-ffe1faa10ec0}")]
-    [System.ComponentModel.DefaultEvent("OnFileCommand")]
     public partial class AxOfficeControl : System.Windows.Forms.AxHost {
         /// <summary>
         /// Short overload for callers who only know the document. The interface method takes three
@@ -612,14 +608,14 @@ namespace AxOfficeControlLIB {
         /// subscribers the COM event is dropped.
         /// </summary>
         internal void RaiseOnOnFileCommand(object sender, IDOfficeCtlEvents_OnFileCommandEvent e) {
-            if ((this.OnFileCommand != null)) {
-                this.OnFileCommand(sender, e);
+            if ((this.onFileCommandHandler != null)) {
+                this.onFileCommandHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnDocumentOpened(object sender, IDOfficeCtlEvents_OnDocumentOpenedEvent e) {
-            if ((this.OnDocumentOpened != null)) {
-                this.OnDocumentOpened(sender, e);
+            if ((this.onDocumentOpenedHandler != null)) {
+                this.onDocumentOpenedHandler(sender, e);
             }
         }
         
@@ -627,152 +623,152 @@ namespace AxOfficeControlLIB {
         /// Events without component data are forwarded with a plain EventArgs.
         /// </summary>
         internal void RaiseOnOnDocumentClosed(object sender, System.EventArgs e) {
-            if ((this.OnDocumentClosed != null)) {
-                this.OnDocumentClosed(sender, e);
+            if ((this.simpleEventHandler1 != null)) {
+                this.simpleEventHandler1(sender, e);
             }
         }
         
         internal void RaiseOnAfterPreviewClosed(object sender, System.EventArgs e) {
-            if ((this.AfterPreviewClosed != null)) {
-                this.AfterPreviewClosed(sender, e);
+            if ((this.simpleEventHandler2 != null)) {
+                this.simpleEventHandler2(sender, e);
             }
         }
         
         internal void RaiseOnOnStatusChange(object sender, IDOfficeCtlEvents_OnStatusChangeEvent e) {
-            if ((this.OnStatusChange != null)) {
-                this.OnStatusChange(sender, e);
+            if ((this.onStatusChangeHandler != null)) {
+                this.onStatusChangeHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnWebGetFinished(object sender, IDOfficeCtlEvents_OnWebGetFinishedEvent e) {
-            if ((this.OnWebGetFinished != null)) {
-                this.OnWebGetFinished(sender, e);
+            if ((this.onWebGetFinishedHandler != null)) {
+                this.onWebGetFinishedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnWebExecuteFinished(object sender, IDOfficeCtlEvents_OnWebExecuteFinishedEvent e) {
-            if ((this.OnWebExecuteFinished != null)) {
-                this.OnWebExecuteFinished(sender, e);
+            if ((this.onWebExecuteFinishedHandler != null)) {
+                this.onWebExecuteFinishedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnCustomMenuCmd(object sender, IDOfficeCtlEvents_OnCustomMenuCmdEvent e) {
-            if ((this.OnCustomMenuCmd != null)) {
-                this.OnCustomMenuCmd(sender, e);
+            if ((this.onCustomMenuCmdHandler != null)) {
+                this.onCustomMenuCmdHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnCustomFileMenuCmd(object sender, IDOfficeCtlEvents_OnCustomFileMenuCmdEvent e) {
-            if ((this.OnCustomFileMenuCmd != null)) {
-                this.OnCustomFileMenuCmd(sender, e);
+            if ((this.onCustomFileMenuCmdHandler != null)) {
+                this.onCustomFileMenuCmdHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterHandSignOrDraw(object sender, IDOfficeCtlEvents_AfterHandSignOrDrawEvent e) {
-            if ((this.AfterHandSignOrDraw != null)) {
-                this.AfterHandSignOrDraw(sender, e);
+            if ((this.afterHandSignOrDrawHandler != null)) {
+                this.afterHandSignOrDrawHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterCheckSign(object sender, System.EventArgs e) {
-            if ((this.AfterCheckSign != null)) {
-                this.AfterCheckSign(sender, e);
+            if ((this.simpleEventHandler3 != null)) {
+                this.simpleEventHandler3(sender, e);
             }
         }
         
         internal void RaiseOnOnSignSelect(object sender, IDOfficeCtlEvents_OnSignSelectEvent e) {
-            if ((this.OnSignSelect != null)) {
-                this.OnSignSelect(sender, e);
+            if ((this.onSignSelectHandler != null)) {
+                this.onSignSelectHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetSelectionChange(object sender, IDOfficeCtlEvents_OnSheetSelectionChangeEvent e) {
-            if ((this.OnSheetSelectionChange != null)) {
-                this.OnSheetSelectionChange(sender, e);
+            if ((this.onSheetSelectionChangeHandler != null)) {
+                this.onSheetSelectionChangeHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetBeforeDoubleClick(object sender, IDOfficeCtlEvents_OnSheetBeforeDoubleClickEvent e) {
-            if ((this.OnSheetBeforeDoubleClick != null)) {
-                this.OnSheetBeforeDoubleClick(sender, e);
+            if ((this.onSheetBeforeDoubleClickHandler != null)) {
+                this.onSheetBeforeDoubleClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetBeforeRightClick(object sender, IDOfficeCtlEvents_OnSheetBeforeRightClickEvent e) {
-            if ((this.OnSheetBeforeRightClick != null)) {
-                this.OnSheetBeforeRightClick(sender, e);
+            if ((this.onSheetBeforeRightClickHandler != null)) {
+                this.onSheetBeforeRightClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnWordWPSSelChange(object sender, IDOfficeCtlEvents_OnWordWPSSelChangeEvent e) {
-            if ((this.OnWordWPSSelChange != null)) {
-                this.OnWordWPSSelChange(sender, e);
+            if ((this.onWordWPSSelChangeHandler != null)) {
+                this.onWordWPSSelChangeHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetChange(object sender, IDOfficeCtlEvents_OnSheetChangeEvent e) {
-            if ((this.OnSheetChange != null)) {
-                this.OnSheetChange(sender, e);
+            if ((this.onSheetChangeHandler != null)) {
+                this.onSheetChangeHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnCustomMenuCmd2(object sender, IDOfficeCtlEvents_OnCustomMenuCmd2Event e) {
-            if ((this.OnCustomMenuCmd2 != null)) {
-                this.OnCustomMenuCmd2(sender, e);
+            if ((this.onCustomMenuCmd2Handler != null)) {
+                this.onCustomMenuCmd2Handler(sender, e);
             }
         }
         
         internal void RaiseOnAfterOpenFromURL(object sender, IDOfficeCtlEvents_AfterOpenFromURLEvent e) {
-            if ((this.AfterOpenFromURL != null)) {
-                this.AfterOpenFromURL(sender, e);
+            if ((this.afterOpenFromURLHandler != null)) {
+                this.afterOpenFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeforeOriginalMenuCommand(object sender, IDOfficeCtlEvents_BeforeOriginalMenuCommandEvent e) {
-            if ((this.BeforeOriginalMenuCommand != null)) {
-                this.BeforeOriginalMenuCommand(sender, e);
+            if ((this.beforeOriginalMenuCommandHandler != null)) {
+                this.beforeOriginalMenuCommandHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeforeAddSign(object sender, IDOfficeCtlEvents_BeforeAddSignEvent e) {
-            if ((this.BeforeAddSign != null)) {
-                this.BeforeAddSign(sender, e);
+            if ((this.beforeAddSignHandler != null)) {
+                this.beforeAddSignHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnDocActivated(object sender, IDOfficeCtlEvents_OnDocActivatedEvent e) {
-            if ((this.OnDocActivated != null)) {
-                this.OnDocActivated(sender, e);
+            if ((this.onDocActivatedHandler != null)) {
+                this.onDocActivatedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPrintPrnFromURLEvent(object sender, IDOfficeCtlEvents_OnPrintPrnFromURLEventEvent e) {
-            if ((this.OnPrintPrnFromURLEvent != null)) {
-                this.OnPrintPrnFromURLEvent(sender, e);
+            if ((this.onPrintPrnFromURLEventHandler != null)) {
+                this.onPrintPrnFromURLEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnWordBeforeRightClick(object sender, IDOfficeCtlEvents_OnWordBeforeRightClickEvent e) {
-            if ((this.OnWordBeforeRightClick != null)) {
-                this.OnWordBeforeRightClick(sender, e);
+            if ((this.onWordBeforeRightClickHandler != null)) {
+                this.onWordBeforeRightClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPPTBeforeRightClick(object sender, IDOfficeCtlEvents_OnPPTBeforeRightClickEvent e) {
-            if ((this.OnPPTBeforeRightClick != null)) {
-                this.OnPPTBeforeRightClick(sender, e);
+            if ((this.onPPTBeforeRightClickHandler != null)) {
+                this.onPPTBeforeRightClickHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeforeDocUploaded(object sender, IDOfficeCtlEvents_BeforeDocUploadedEvent e) {
-            if ((this.BeforeDocUploaded != null)) {
-                this.BeforeDocUploaded(sender, e);
+            if ((this.beforeDocUploadedHandler != null)) {
+                this.beforeDocUploadedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnBeforeDoSecSign(object sender, IDOfficeCtlEvents_OnBeforeDoSecSignEvent e) {
-            if ((this.OnBeforeDoSecSign != null)) {
-                this.OnBeforeDoSecSign(sender, e);
+            if ((this.onBeforeDoSecSignHandler != null)) {
+                this.onBeforeDoSecSignHandler(sender, e);
             }
         }
     }

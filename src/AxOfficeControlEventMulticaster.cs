@@ -26,7 +26,7 @@ namespace AxOfficeControlLIB {
         /// Cancel-style callback: the incoming flag seeds the event args, handlers may change it,
         /// and the final value is written back through the ref parameter.
         /// </summary>
-        public virtual void OnFileCommand(OfficeControlLIB.ntkoFileCommandType item, ref bool isCancel) {
+        public virtual void OnFileCommand(OfficeControlLIB.calnonoFileCommandType item, ref bool isCancel) {
             IDOfficeCtlEvents_OnFileCommandEvent e = new IDOfficeCtlEvents_OnFileCommandEvent(item, isCancel);
             this.parent.RaiseOnOnFileCommand(this.parent, e);
             // Copying back after the raise is what lets a handler veto the command; without it the
@@ -273,7 +273,7 @@ namespace AxOfficeControlLIB {
             this.parent.RaiseOnOnSecSignDeleted(this.parent, e);
         }
         
-        public virtual void AfterFileCommand(OfficeControlLIB.ntkoFileCommandType item) {
+        public virtual void AfterFileCommand(OfficeControlLIB.calnonoFileCommandType item) {
             IDOfficeCtlEvents_AfterFileCommandEvent e = new IDOfficeCtlEvents_AfterFileCommandEvent(item);
             this.parent.RaiseOnAfterFileCommand(this.parent, e);
         }

@@ -7,8 +7,8 @@ namespace AxOfficeControlLIB {
         /// invoking it would throw NullReferenceException.
         /// </summary>
         internal void RaiseOnOnBeforeDoSecSignFromEkey(object sender, IDOfficeCtlEvents_OnBeforeDoSecSignFromEkeyEvent e) {
-            if ((this.OnOnBeforeDoSecSignFromEkey != null)) {
-                this.OnOnBeforeDoSecSignFromEkey(sender, e);
+            if ((this.onBeforeDoSecSignFromEkeyHandler != null)) {
+                this.onBeforeDoSecSignFromEkeyHandler(sender, e);
             }
         }
         
@@ -18,8 +18,8 @@ namespace AxOfficeControlLIB {
         /// it.
         /// </summary>
         internal void RaiseOnAfterPublishAsPDFToURL(object sender, IDOfficeCtlEvents_AfterPublishAsPDFToURLEvent e) {
-            if ((this.OnAfterPublishAsPDFToURL != null)) {
-                this.OnAfterPublishAsPDFToURL(sender, e);
+            if ((this.afterPublishAsPDFToURLHandler != null)) {
+                this.afterPublishAsPDFToURLHandler(sender, e);
             }
         }
         
@@ -28,26 +28,26 @@ namespace AxOfficeControlLIB {
         /// System.EventArgs rather than a dedicated event class.
         /// </summary>
         internal void RaiseOnOnPPTSlideShowBegin(object sender, System.EventArgs e) {
-            if ((this.OnOnPPTSlideShowBegin != null)) {
-                this.OnOnPPTSlideShowBegin(sender, e);
+            if ((this.simpleEventHandler4 != null)) {
+                this.simpleEventHandler4(sender, e);
             }
         }
         
         internal void RaiseOnOnPPTSlideShowEnd(object sender, System.EventArgs e) {
-            if ((this.OnOnPPTSlideShowEnd != null)) {
-                this.OnOnPPTSlideShowEnd(sender, e);
+            if ((this.simpleEventHandler5 != null)) {
+                this.simpleEventHandler5(sender, e);
             }
         }
         
         internal void RaiseOnOnPPTSlideShowNextSlide(object sender, System.EventArgs e) {
-            if ((this.OnOnPPTSlideShowNextSlide != null)) {
-                this.OnOnPPTSlideShowNextSlide(sender, e);
+            if ((this.simpleEventHandler6 != null)) {
+                this.simpleEventHandler6(sender, e);
             }
         }
         
         internal void RaiseOnOnSecSignSetInfo(object sender, IDOfficeCtlEvents_OnSecSignSetInfoEvent e) {
-            if ((this.OnOnSecSignSetInfo != null)) {
-                this.OnOnSecSignSetInfo(sender, e);
+            if ((this.onSecSignSetInfoHandler != null)) {
+                this.onSecSignSetInfoHandler(sender, e);
             }
         }
         
@@ -56,8 +56,8 @@ namespace AxOfficeControlLIB {
         /// into isCancel stays in that object after this call returns.
         /// </summary>
         internal void RaiseOnOnWordBeforeDoubleClick(object sender, IDOfficeCtlEvents_OnWordBeforeDoubleClickEvent e) {
-            if ((this.OnOnWordBeforeDoubleClick != null)) {
-                this.OnOnWordBeforeDoubleClick(sender, e);
+            if ((this.onWordBeforeDoubleClickHandler != null)) {
+                this.onWordBeforeDoubleClickHandler(sender, e);
             }
         }
         
@@ -66,26 +66,26 @@ namespace AxOfficeControlLIB {
         /// them. No lookup or validation happens here.
         /// </summary>
         internal void RaiseOnOnCustomButtonOnMenuCmd(object sender, IDOfficeCtlEvents_OnCustomButtonOnMenuCmdEvent e) {
-            if ((this.OnOnCustomButtonOnMenuCmd != null)) {
-                this.OnOnCustomButtonOnMenuCmd(sender, e);
+            if ((this.onCustomButtonOnMenuCmdHandler != null)) {
+                this.onCustomButtonOnMenuCmdHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnScreenModeChanged(object sender, IDOfficeCtlEvents_OnScreenModeChangedEvent e) {
-            if ((this.OnOnScreenModeChanged != null)) {
-                this.OnOnScreenModeChanged(sender, e);
+            if ((this.onScreenModeChangedHandler != null)) {
+                this.onScreenModeChangedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSecSignDeleted(object sender, IDOfficeCtlEvents_OnSecSignDeletedEvent e) {
-            if ((this.OnOnSecSignDeleted != null)) {
-                this.OnOnSecSignDeleted(sender, e);
+            if ((this.onSecSignDeletedHandler != null)) {
+                this.onSecSignDeletedHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterFileCommand(object sender, IDOfficeCtlEvents_AfterFileCommandEvent e) {
-            if ((this.OnAfterFileCommand != null)) {
-                this.OnAfterFileCommand(sender, e);
+            if ((this.afterFileCommandHandler != null)) {
+                this.afterFileCommandHandler(sender, e);
             }
         }
         
@@ -94,38 +94,38 @@ namespace AxOfficeControlLIB {
         /// caller can read it back from the same instance once this returns.
         /// </summary>
         internal void RaiseOnOnSecSignCheckRight(object sender, IDOfficeCtlEvents_OnSecSignCheckRightEvent e) {
-            if ((this.OnOnSecSignCheckRight != null)) {
-                this.OnOnSecSignCheckRight(sender, e);
+            if ((this.onSecSignCheckRightHandler != null)) {
+                this.onSecSignCheckRightHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterPublishAsNtkfToURL(object sender, IDOfficeCtlEvents_AfterPublishAsNtkfToURLEvent e) {
-            if ((this.OnAfterPublishAsNtkfToURL != null)) {
-                this.OnAfterPublishAsNtkfToURL(sender, e);
+            if ((this.afterPublishAsNtkfToURLHandler != null)) {
+                this.afterPublishAsNtkfToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterSaveAsNtkfToLocal(object sender, IDOfficeCtlEvents_AfterSaveAsNtkfToLocalEvent e) {
-            if ((this.OnAfterSaveAsNtkfToLocal != null)) {
-                this.OnAfterSaveAsNtkfToLocal(sender, e);
+            if ((this.afterSaveAsNtkfToLocalHandler != null)) {
+                this.afterSaveAsNtkfToLocalHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnCustomToolBarCommand(object sender, IDOfficeCtlEvents_OnCustomToolBarCommandEvent e) {
-            if ((this.OnOnCustomToolBarCommand != null)) {
-                this.OnOnCustomToolBarCommand(sender, e);
+            if ((this.onCustomToolBarCommandHandler != null)) {
+                this.onCustomToolBarCommandHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetFollowHyperlink(object sender, IDOfficeCtlEvents_OnSheetFollowHyperlinkEvent e) {
-            if ((this.OnOnSheetFollowHyperlink != null)) {
-                this.OnOnSheetFollowHyperlink(sender, e);
+            if ((this.onSheetFollowHyperlinkHandler != null)) {
+                this.onSheetFollowHyperlinkHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSecSignFinished(object sender, IDOfficeCtlEvents_OnSecSignFinishedEvent e) {
-            if ((this.OnOnSecSignFinished != null)) {
-                this.OnOnSecSignFinished(sender, e);
+            if ((this.onSecSignFinishedHandler != null)) {
+                this.onSecSignFinishedHandler(sender, e);
             }
         }
         
@@ -134,38 +134,38 @@ namespace AxOfficeControlLIB {
         /// those numbers is left to subscribers.
         /// </summary>
         internal void RaiseOnOnURLOperationCompleted(object sender, IDOfficeCtlEvents_OnURLOperationCompletedEvent e) {
-            if ((this.OnOnURLOperationCompleted != null)) {
-                this.OnOnURLOperationCompleted(sender, e);
+            if ((this.onURLOperationCompletedHandler != null)) {
+                this.onURLOperationCompletedHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnBeginOpenFromURL(object sender, IDOfficeCtlEvents_OnBeginOpenFromURLEvent e) {
-            if ((this.OnOnBeginOpenFromURL != null)) {
-                this.OnOnBeginOpenFromURL(sender, e);
+            if ((this.onBeginOpenFromURLHandler != null)) {
+                this.onBeginOpenFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnAddTemplateFromURL(object sender, IDOfficeCtlEvents_OnAddTemplateFromURLEvent e) {
-            if ((this.OnOnAddTemplateFromURL != null)) {
-                this.OnOnAddTemplateFromURL(sender, e);
+            if ((this.onAddTemplateFromURLHandler != null)) {
+                this.onAddTemplateFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnAddPicFromURL(object sender, IDOfficeCtlEvents_OnAddPicFromURLEvent e) {
-            if ((this.OnOnAddPicFromURL != null)) {
-                this.OnOnAddPicFromURL(sender, e);
+            if ((this.onAddPicFromURLHandler != null)) {
+                this.onAddPicFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnAddSignFromURL(object sender, IDOfficeCtlEvents_OnAddSignFromURLEvent e) {
-            if ((this.OnOnAddSignFromURL != null)) {
-                this.OnOnAddSignFromURL(sender, e);
+            if ((this.onAddSignFromURLHandler != null)) {
+                this.onAddSignFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnAddSecSignFromURL(object sender, IDOfficeCtlEvents_OnAddSecSignFromURLEvent e) {
-            if ((this.OnOnAddSecSignFromURL != null)) {
-                this.OnOnAddSecSignFromURL(sender, e);
+            if ((this.onAddSecSignFromURLHandler != null)) {
+                this.onAddSecSignFromURLHandler(sender, e);
             }
         }
         
@@ -174,98 +174,98 @@ namespace AxOfficeControlLIB {
         /// returned text.
         /// </summary>
         internal void RaiseOnOnIsURLSignPassOk(object sender, IDOfficeCtlEvents_OnIsURLSignPassOkEvent e) {
-            if ((this.OnOnIsURLSignPassOk != null)) {
-                this.OnOnIsURLSignPassOk(sender, e);
+            if ((this.onIsURLSignPassOkHandler != null)) {
+                this.onIsURLSignPassOkHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnAddNCOTemplateFromURL(object sender, IDOfficeCtlEvents_OnAddNCOTemplateFromURLEvent e) {
-            if ((this.OnOnAddNCOTemplateFromURL != null)) {
-                this.OnOnAddNCOTemplateFromURL(sender, e);
+            if ((this.onAddNCOTemplateFromURLHandler != null)) {
+                this.onAddNCOTemplateFromURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnDoProofReadURL(object sender, IDOfficeCtlEvents_OnDoProofReadURLEvent e) {
-            if ((this.OnOnDoProofReadURL != null)) {
-                this.OnOnDoProofReadURL(sender, e);
+            if ((this.onDoProofReadURLHandler != null)) {
+                this.onDoProofReadURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnDoWebGet(object sender, IDOfficeCtlEvents_OnDoWebGetEvent e) {
-            if ((this.OnOnDoWebGet != null)) {
-                this.OnOnDoWebGet(sender, e);
+            if ((this.onDoWebGetHandler != null)) {
+                this.onDoWebGetHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnDoWebExecute(object sender, IDOfficeCtlEvents_OnDoWebExecuteEvent e) {
-            if ((this.OnOnDoWebExecute != null)) {
-                this.OnOnDoWebExecute(sender, e);
+            if ((this.onDoWebExecuteHandler != null)) {
+                this.onDoWebExecuteHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveToUrl(object sender, IDOfficeCtlEvents_OnSaveToUrlEvent e) {
-            if ((this.OnOnSaveToUrl != null)) {
-                this.OnOnSaveToUrl(sender, e);
+            if ((this.onSaveToUrlHandler != null)) {
+                this.onSaveToUrlHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveHandSignToURL(object sender, IDOfficeCtlEvents_OnSaveHandSignToURLEvent e) {
-            if ((this.OnOnSaveHandSignToURL != null)) {
-                this.OnOnSaveHandSignToURL(sender, e);
+            if ((this.onSaveHandSignToURLHandler != null)) {
+                this.onSaveHandSignToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveAsGifFilesToURL(object sender, IDOfficeCtlEvents_OnSaveAsGifFilesToURLEvent e) {
-            if ((this.OnOnSaveAsGifFilesToURL != null)) {
-                this.OnOnSaveAsGifFilesToURL(sender, e);
+            if ((this.onSaveAsGifFilesToURLHandler != null)) {
+                this.onSaveAsGifFilesToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPublishAsHTMLToURL(object sender, IDOfficeCtlEvents_OnPublishAsHTMLToURLEvent e) {
-            if ((this.OnOnPublishAsHTMLToURL != null)) {
-                this.OnOnPublishAsHTMLToURL(sender, e);
+            if ((this.onPublishAsHTMLToURLHandler != null)) {
+                this.onPublishAsHTMLToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveAsOtherFormatToURL(object sender, IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEvent e) {
-            if ((this.OnOnSaveAsOtherFormatToURL != null)) {
-                this.OnOnSaveAsOtherFormatToURL(sender, e);
+            if ((this.onSaveAsOtherFormatToURLHandler != null)) {
+                this.onSaveAsOtherFormatToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveAsPrnFileToURL(object sender, IDOfficeCtlEvents_OnSaveAsPrnFileToURLEvent e) {
-            if ((this.OnOnSaveAsPrnFileToURL != null)) {
-                this.OnOnSaveAsPrnFileToURL(sender, e);
+            if ((this.onSaveAsPrnFileToURLHandler != null)) {
+                this.onSaveAsPrnFileToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPublishAsPDFToURL(object sender, IDOfficeCtlEvents_OnPublishAsPDFToURLEvent e) {
-            if ((this.OnOnPublishAsPDFToURL != null)) {
-                this.OnOnPublishAsPDFToURL(sender, e);
+            if ((this.onPublishAsPDFToURLHandler != null)) {
+                this.onPublishAsPDFToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPublishAsTifToURL(object sender, IDOfficeCtlEvents_OnPublishAsTifToURLEvent e) {
-            if ((this.OnOnPublishAsTifToURL != null)) {
-                this.OnOnPublishAsTifToURL(sender, e);
+            if ((this.onPublishAsTifToURLHandler != null)) {
+                this.onPublishAsTifToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPublishAsNtkfToURL(object sender, IDOfficeCtlEvents_OnPublishAsNtkfToURLEvent e) {
-            if ((this.OnOnPublishAsNtkfToURL != null)) {
-                this.OnOnPublishAsNtkfToURL(sender, e);
+            if ((this.onPublishAsNtkfToURLHandler != null)) {
+                this.onPublishAsNtkfToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveNCOToURL(object sender, IDOfficeCtlEvents_OnSaveNCOToURLEvent e) {
-            if ((this.OnOnSaveNCOToURL != null)) {
-                this.OnOnSaveNCOToURL(sender, e);
+            if ((this.onSaveNCOToURLHandler != null)) {
+                this.onSaveNCOToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnOpenNCOFromURL(object sender, IDOfficeCtlEvents_OnOpenNCOFromURLEvent e) {
-            if ((this.OnOnOpenNCOFromURL != null)) {
-                this.OnOnOpenNCOFromURL(sender, e);
+            if ((this.onOpenNCOFromURLHandler != null)) {
+                this.onOpenNCOFromURLHandler(sender, e);
             }
         }
         
@@ -274,26 +274,26 @@ namespace AxOfficeControlLIB {
         /// one does not deliver the other.
         /// </summary>
         internal void RaiseOnOnDoWebExecute2(object sender, IDOfficeCtlEvents_OnDoWebExecute2Event e) {
-            if ((this.OnOnDoWebExecute2 != null)) {
-                this.OnOnDoWebExecute2(sender, e);
+            if ((this.onDoWebExecute2Handler != null)) {
+                this.onDoWebExecute2Handler(sender, e);
             }
         }
         
         internal void RaiseOnAfterSaveAsPDFFile(object sender, IDOfficeCtlEvents_AfterSaveAsPDFFileEvent e) {
-            if ((this.OnAfterSaveAsPDFFile != null)) {
-                this.OnAfterSaveAsPDFFile(sender, e);
+            if ((this.afterSaveAsPDFFileHandler != null)) {
+                this.afterSaveAsPDFFileHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnClickHyperLink(object sender, IDOfficeCtlEvents_OnClickHyperLinkEvent e) {
-            if ((this.OnOnClickHyperLink != null)) {
-                this.OnOnClickHyperLink(sender, e);
+            if ((this.onClickHyperLinkHandler != null)) {
+                this.onClickHyperLinkHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnClickCustomContextMenu(object sender, IDOfficeCtlEvents_OnClickCustomContextMenuEvent e) {
-            if ((this.OnOnClickCustomContextMenu != null)) {
-                this.OnOnClickCustomContextMenu(sender, e);
+            if ((this.onClickCustomContextMenuHandler != null)) {
+                this.onClickCustomContextMenuHandler(sender, e);
             }
         }
         
@@ -301,44 +301,44 @@ namespace AxOfficeControlLIB {
         /// Carries no details. Subscribers learn only that the notification fired.
         /// </summary>
         internal void RaiseOnOnBeforeLeftClick(object sender, System.EventArgs e) {
-            if ((this.OnOnBeforeLeftClick != null)) {
-                this.OnOnBeforeLeftClick(sender, e);
+            if ((this.simpleEventHandler7 != null)) {
+                this.simpleEventHandler7(sender, e);
             }
         }
         
         internal void RaiseOnAfterSaveToLocal(object sender, IDOfficeCtlEvents_AfterSaveToLocalEvent e) {
-            if ((this.OnAfterSaveToLocal != null)) {
-                this.OnAfterSaveToLocal(sender, e);
+            if ((this.afterSaveToLocalHandler != null)) {
+                this.afterSaveToLocalHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterSaveToURL(object sender, IDOfficeCtlEvents_AfterSaveToURLEvent e) {
-            if ((this.OnAfterSaveToURL != null)) {
-                this.OnAfterSaveToURL(sender, e);
+            if ((this.afterSaveToURLHandler != null)) {
+                this.afterSaveToURLHandler(sender, e);
             }
         }
         
         internal void RaiseOnBeforeToolbarSign(object sender, System.EventArgs e) {
-            if ((this.OnBeforeToolbarSign != null)) {
-                this.OnBeforeToolbarSign(sender, e);
+            if ((this.simpleEventHandler8 != null)) {
+                this.simpleEventHandler8(sender, e);
             }
         }
         
         internal void RaiseOnAfterToolbarSign(object sender, IDOfficeCtlEvents_AfterToolbarSignEvent e) {
-            if ((this.OnAfterToolbarSign != null)) {
-                this.OnAfterToolbarSign(sender, e);
+            if ((this.afterToolbarSignHandler != null)) {
+                this.afterToolbarSignHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterSelPdfContent(object sender, IDOfficeCtlEvents_AfterSelPdfContentEvent e) {
-            if ((this.OnAfterSelPdfContent != null)) {
-                this.OnAfterSelPdfContent(sender, e);
+            if ((this.afterSelPdfContentHandler != null)) {
+                this.afterSelPdfContentHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterCheckLicense(object sender, IDOfficeCtlEvents_AfterCheckLicenseEvent e) {
-            if ((this.OnAfterCheckLicense != null)) {
-                this.OnAfterCheckLicense(sender, e);
+            if ((this.afterCheckLicenseHandler != null)) {
+                this.afterCheckLicenseHandler(sender, e);
             }
         }
         
@@ -347,14 +347,14 @@ namespace AxOfficeControlLIB {
         /// receive it.
         /// </summary>
         internal void RaiseOnAfterControlCreateFinished(object sender, System.EventArgs e) {
-            if ((this.OnAfterControlCreateFinished != null)) {
-                this.OnAfterControlCreateFinished(sender, e);
+            if ((this.simpleEventHandler9 != null)) {
+                this.simpleEventHandler9(sender, e);
             }
         }
         
         internal void RaiseOnAfterPdfKeywordSign(object sender, IDOfficeCtlEvents_AfterPdfKeywordSignEvent e) {
-            if ((this.OnAfterPdfKeywordSign != null)) {
-                this.OnAfterPdfKeywordSign(sender, e);
+            if ((this.afterPdfKeywordSignHandler != null)) {
+                this.afterPdfKeywordSignHandler(sender, e);
             }
         }
         
@@ -363,20 +363,20 @@ namespace AxOfficeControlLIB {
         /// subscriber has returned.
         /// </summary>
         internal void RaiseOnBeforeControlDestroy(object sender, IDOfficeCtlEvents_BeforeControlDestroyEvent e) {
-            if ((this.OnBeforeControlDestroy != null)) {
-                this.OnBeforeControlDestroy(sender, e);
+            if ((this.beforeControlDestroyHandler != null)) {
+                this.beforeControlDestroyHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSheetActivate(object sender, IDOfficeCtlEvents_OnSheetActivateEvent e) {
-            if ((this.OnOnSheetActivate != null)) {
-                this.OnOnSheetActivate(sender, e);
+            if ((this.onSheetActivateHandler != null)) {
+                this.onSheetActivateHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnSaveAsOFDToURL(object sender, IDOfficeCtlEvents_OnSaveAsOFDToURLEvent e) {
-            if ((this.OnOnSaveAsOFDToURL != null)) {
-                this.OnOnSaveAsOFDToURL(sender, e);
+            if ((this.onSaveAsOFDToURLHandler != null)) {
+                this.onSaveAsOFDToURLHandler(sender, e);
             }
         }
         
@@ -385,8 +385,8 @@ namespace AxOfficeControlLIB {
         /// through the event object.
         /// </summary>
         internal void RaiseOnOnBeforePrintCopyNum(object sender, IDOfficeCtlEvents_OnBeforePrintCopyNumEvent e) {
-            if ((this.OnOnBeforePrintCopyNum != null)) {
-                this.OnOnBeforePrintCopyNum(sender, e);
+            if ((this.onBeforePrintCopyNumHandler != null)) {
+                this.onBeforePrintCopyNumHandler(sender, e);
             }
         }
     }
@@ -397,13 +397,13 @@ namespace AxOfficeControlLIB {
     /// checks.
     /// </summary>
     public class IDOfficeCtlEvents_OnFileCommandEvent {
-        public OfficeControlLIB.ntkoFileCommandType item;
+        public OfficeControlLIB.calnonoFileCommandType item;
         /// <summary>
         /// isCancel is a field a handler can set. It starts at whatever value the caller passed in,
         /// not necessarily false.
         /// </summary>
         public bool isCancel;
-        public IDOfficeCtlEvents_OnFileCommandEvent(OfficeControlLIB.ntkoFileCommandType item, bool isCancel) {
+        public IDOfficeCtlEvents_OnFileCommandEvent(OfficeControlLIB.calnonoFileCommandType item, bool isCancel) {
             this.item = item;
             this.isCancel = isCancel;
         }
@@ -793,8 +793,8 @@ namespace AxOfficeControlLIB {
     /// Has only the command item and no isCancel, unlike IDOfficeCtlEvents_OnFileCommandEvent.
     /// </summary>
     public class IDOfficeCtlEvents_AfterFileCommandEvent {
-        public OfficeControlLIB.ntkoFileCommandType item;
-        public IDOfficeCtlEvents_AfterFileCommandEvent(OfficeControlLIB.ntkoFileCommandType item) {
+        public OfficeControlLIB.calnonoFileCommandType item;
+        public IDOfficeCtlEvents_AfterFileCommandEvent(OfficeControlLIB.calnonoFileCommandType item) {
             this.item = item;
         }
     }
@@ -1066,6 +1066,196 @@ namespace AxOfficeControlLIB {
             this.lFuncType = lFuncType;
             this.lStatCode = lStatCode;
             this.bstrRetData = bstrRetData;
+        }
+    }
+    public class IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnSaveAsPrnFileToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnSaveAsPrnFileToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnPublishAsPDFToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnPublishAsPDFToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnPublishAsTifToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnPublishAsTifToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnPublishAsNtkfToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnPublishAsNtkfToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnSaveNCOToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnSaveNCOToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnOpenNCOFromURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnOpenNCOFromURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnDoWebExecute2Event {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnDoWebExecute2Event(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterSaveAsPDFFileEvent {
+        public int errorCode;
+        public IDOfficeCtlEvents_AfterSaveAsPDFFileEvent(int errorCode) {
+            this.errorCode = errorCode;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnClickHyperLinkEvent {
+        public string bstrName;
+        public bool isCancel;
+        public IDOfficeCtlEvents_OnClickHyperLinkEvent(string bstrName, bool isCancel) {
+            this.bstrName = bstrName;
+            this.isCancel = isCancel;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnClickCustomContextMenuEvent {
+        public int menuIndex;
+        public IDOfficeCtlEvents_OnClickCustomContextMenuEvent(int menuIndex) {
+            this.menuIndex = menuIndex;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterSaveToLocalEvent {
+        public string bstrPath;
+        public IDOfficeCtlEvents_AfterSaveToLocalEvent(string bstrPath) {
+            this.bstrPath = bstrPath;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterSaveToURLEvent {
+        public string bstrURL;
+        public IDOfficeCtlEvents_AfterSaveToURLEvent(string bstrURL) {
+            this.bstrURL = bstrURL;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterToolbarSignEvent {
+        public bool bIsOk;
+        public IDOfficeCtlEvents_AfterToolbarSignEvent(bool bIsOk) {
+            this.bIsOk = bIsOk;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterSelPdfContentEvent {
+        public string bstRetData;
+        public IDOfficeCtlEvents_AfterSelPdfContentEvent(string bstRetData) {
+            this.bstRetData = bstRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterCheckLicenseEvent {
+        public int statusCode;
+        public bool isShowErrorMsgBox;
+        public IDOfficeCtlEvents_AfterCheckLicenseEvent(int statusCode, bool isShowErrorMsgBox) {
+            this.statusCode = statusCode;
+            this.isShowErrorMsgBox = isShowErrorMsgBox;
+        }
+    }
+
+    public class IDOfficeCtlEvents_AfterPdfKeywordSignEvent {
+        public bool bIsOk;
+        public IDOfficeCtlEvents_AfterPdfKeywordSignEvent(bool bIsOk) {
+            this.bIsOk = bIsOk;
+        }
+    }
+
+    public class IDOfficeCtlEvents_BeforeControlDestroyEvent {
+        public object controlObj;
+        public IDOfficeCtlEvents_BeforeControlDestroyEvent(object controlObj) {
+            this.controlObj = controlObj;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnSheetActivateEvent {
+        public object sheet;
+        public IDOfficeCtlEvents_OnSheetActivateEvent(object sheet) {
+            this.sheet = sheet;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnSaveAsOFDToURLEvent {
+        public int lFuncType;
+        public int lStatCode;
+        public string bstrRetData;
+        public IDOfficeCtlEvents_OnSaveAsOFDToURLEvent(int lFuncType, int lStatCode, string bstrRetData) {
+            this.lFuncType = lFuncType;
+            this.lStatCode = lStatCode;
+            this.bstrRetData = bstrRetData;
+        }
+    }
+
+    public class IDOfficeCtlEvents_OnBeforePrintCopyNumEvent {
+        public int totalCopies;
+        public int curCopyNum;
+        public bool pbContinue;
+        public IDOfficeCtlEvents_OnBeforePrintCopyNumEvent(int totalCopies, int curCopyNum, bool pbContinue) {
+            this.totalCopies = totalCopies;
+            this.curCopyNum = curCopyNum;
+            this.pbContinue = pbContinue;
         }
     }
 }

@@ -18,7 +18,7 @@ namespace AxOfficeControlLIB
                 // This is a snapshot of the current invocation list. Another thread may replace
                 // the field before the exchange below, and the loop exists to catch exactly that
                 // case.
-                handler = this.aq;
+                handler = this.onCustomToolBarCommandHandler;
                 IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh1;
                 // The loop repeats until no other thread has changed the field between the read
                 // and the exchange. Each retry recombines against the newer list, so no concurrent
@@ -33,7 +33,7 @@ namespace AxOfficeControlLIB
                     // The new list is stored only if the field still holds the snapshot. The
                     // return value is whatever the field held at that moment, which is the
                     // snapshot on success.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aq, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -41,7 +41,7 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler handler;
-                handler = this.aq;
+                handler = this.onCustomToolBarCommandHandler;
                 IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh3;
                 do 
                 {
@@ -53,7 +53,7 @@ namespace AxOfficeControlLIB
                     IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh4 = ((IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler)(System.Delegate.Remove(wh3, value)));
                     // The exchange succeeds only against the exact snapshot read in this pass.
                     // Otherwise the returned value becomes the next snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aq, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -67,7 +67,7 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler handler;
-                handler = this.ar;
+                handler = this.onSheetFollowHyperlinkHandler;
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh1;
                 do 
                 {
@@ -77,7 +77,7 @@ namespace AxOfficeControlLIB
                     IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh2 = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store happens only if the field is still the snapshot. On contention the
                     // loop reads the newer list and tries again.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ar, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -86,13 +86,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler handler;
-                handler = this.ar;
+                handler = this.onSheetFollowHyperlinkHandler;
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh4 = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ar, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -107,7 +107,7 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler handler;
-                handler = this.at;
+                handler = this.onSecSignFinishedHandler;
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh1;
                 do 
                 {
@@ -115,7 +115,7 @@ namespace AxOfficeControlLIB
                     IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh2 = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Combine(wh1, value)));
                     // This retries on contention so that a concurrent add or remove on the same
                     // event is never overwritten.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.at, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -123,13 +123,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler handler;
-                handler = this.at;
+                handler = this.onSecSignFinishedHandler;
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh4 = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.at, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -143,7 +143,7 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler handler;
-                handler = this.au;
+                handler = this.onURLOperationCompletedHandler;
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh1;
                 do 
                 {
@@ -151,7 +151,7 @@ namespace AxOfficeControlLIB
                     IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh2 = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The exchange is the only write to the field in this accessor, so a
                     // subscriber sees either the old list or the new one, never a partial list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.au, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -159,13 +159,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler handler;
-                handler = this.au;
+                handler = this.onURLOperationCompletedHandler;
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh4 = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.au, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -179,14 +179,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler handler;
-                handler = this.av;
+                handler = this.onBeginOpenFromURLHandler;
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // On a lost race the loop runs again against the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.av, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -194,13 +194,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler handler;
-                handler = this.av;
+                handler = this.onBeginOpenFromURLHandler;
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.av, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -214,14 +214,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler handler;
-                handler = this.aw;
+                handler = this.onAddTemplateFromURLHandler;
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aw, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -230,13 +230,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler handler;
-                handler = this.aw;
+                handler = this.onAddTemplateFromURLHandler;
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.aw, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -250,14 +250,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler handler;
-                handler = this.ax;
+                handler = this.onAddPicFromURLHandler;
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // Contention makes the loop retry rather than drop a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ax, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -265,13 +265,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler handler;
-                handler = this.ax;
+                handler = this.onAddPicFromURLHandler;
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ax, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -285,14 +285,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler handler;
-                handler = this.ay;
+                handler = this.onAddSignFromURLHandler;
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only if the field is unchanged since the read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ay, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -300,13 +300,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler handler;
-                handler = this.ay;
+                handler = this.onAddSignFromURLHandler;
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ay, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -320,14 +320,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler handler;
-                handler = this.az;
+                handler = this.onAddSecSignFromURLHandler;
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // On contention the loop recombines against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.az, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -335,13 +335,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler handler;
-                handler = this.az;
+                handler = this.onAddSecSignFromURLHandler;
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.az, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -355,14 +355,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler handler;
-                handler = this.ba;
+                handler = this.onIsURLSignPassOkHandler;
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh2 = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ba, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -370,13 +370,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler handler;
-                handler = this.ba;
+                handler = this.onIsURLSignPassOkHandler;
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh4 = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ba, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -390,14 +390,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler handler;
-                handler = this.bb;
+                handler = this.onAddNCOTemplateFromURLHandler;
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // Contention makes the loop retry rather than overwrite a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bb, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -405,13 +405,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler handler;
-                handler = this.bb;
+                handler = this.onAddNCOTemplateFromURLHandler;
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bb, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -425,14 +425,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler handler;
-                handler = this.bc;
+                handler = this.onDoProofReadURLHandler;
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh2 = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only if the field still holds the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bc, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -440,13 +440,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler handler;
-                handler = this.bc;
+                handler = this.onDoProofReadURLHandler;
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh4 = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bc, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -460,14 +460,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnDoWebGetEventHandler handler;
-                handler = this.bd;
+                handler = this.onDoWebGetHandler;
                 IDOfficeCtlEvents_OnDoWebGetEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnDoWebGetEventHandler wh2 = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Combine(wh1, value)));
                     // On a lost race the loop tries again with the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bd, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -475,13 +475,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnDoWebGetEventHandler handler;
-                handler = this.bd;
+                handler = this.onDoWebGetHandler;
                 IDOfficeCtlEvents_OnDoWebGetEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnDoWebGetEventHandler wh4 = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bd, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -495,14 +495,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler handler;
-                handler = this.be;
+                handler = this.onDoWebExecuteHandler;
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh2 = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.be, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -510,13 +510,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler handler;
-                handler = this.be;
+                handler = this.onDoWebExecuteHandler;
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh4 = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.be, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -530,14 +530,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler handler;
-                handler = this.bf;
+                handler = this.onSaveToUrlHandler;
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnSaveToUrlEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Combine(wh1, value)));
                     // Contention makes the loop retry rather than lose a concurrent subscription.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bf, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -545,13 +545,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler handler;
-                handler = this.bf;
+                handler = this.onSaveToUrlHandler;
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSaveToUrlEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bf, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -565,14 +565,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler handler;
-                handler = this.bg;
+                handler = this.onSaveHandSignToURLHandler;
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only if the field is unchanged since the read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bg, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -580,13 +580,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler handler;
-                handler = this.bg;
+                handler = this.onSaveHandSignToURLHandler;
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bg, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -600,14 +600,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler handler;
-                handler = this.bh;
+                handler = this.onSaveAsGifFilesToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // On contention the loop recombines against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bh, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -615,13 +615,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler handler;
-                handler = this.bh;
+                handler = this.onSaveAsGifFilesToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bh, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -635,14 +635,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler handler;
-                handler = this.bi;
+                handler = this.onPublishAsHTMLToURLHandler;
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bi, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -650,13 +650,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler handler;
-                handler = this.bi;
+                handler = this.onPublishAsHTMLToURLHandler;
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bi, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -670,14 +670,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler handler;
-                handler = this.bj;
+                handler = this.onSaveAsOtherFormatToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // Contention makes the loop retry rather than overwrite a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bj, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -685,13 +685,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler handler;
-                handler = this.bj;
+                handler = this.onSaveAsOtherFormatToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bj, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -705,14 +705,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler handler;
-                handler = this.bk;
+                handler = this.onSaveAsPrnFileToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // The store succeeds only if the field still holds the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bk, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -720,13 +720,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler handler;
-                handler = this.bk;
+                handler = this.onSaveAsPrnFileToURLHandler;
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bk, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }
@@ -740,14 +740,14 @@ namespace AxOfficeControlLIB
             add 
             {
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler handler;
-                handler = this.bl;
+                handler = this.onPublishAsPDFToURLHandler;
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh1;
                 do 
                 {
                     wh1 = handler;
                     IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Combine(wh1, value)));
                     // On a lost race the loop runs again against the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bl, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, wh2, wh1);
                 } 
                 while ((object)(handler) != (object)(wh1));
             }
@@ -755,13 +755,13 @@ namespace AxOfficeControlLIB
             remove 
             {
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler handler;
-                handler = this.bl;
+                handler = this.onPublishAsPDFToURLHandler;
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh3;
                 do 
                 {
                     wh3 = handler;
                     IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.bl, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, wh4, wh3);
                 } 
                 while ((object)(handler) != (object)(wh3));
             }

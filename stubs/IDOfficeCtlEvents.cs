@@ -1,0 +1,91 @@
+// Stand-in of the ActiveX control's type library: its event interface IDOfficeCtlEvents, the
+// callbacks that AxOfficeControlEventMulticaster receives. See README.md.
+namespace OfficeControlLIB
+{
+    public interface IDOfficeCtlEvents
+    {
+        void OnFileCommand(calnonoFileCommandType item, ref bool isCancel);
+        void OnDocumentOpened(string file, object document);
+        void OnDocumentClosed();
+        void AfterPreviewClosed();
+        void OnStatusChange(string statusText, int statusCode);
+        void OnWebGetFinished(string retData);
+        void OnWebExecuteFinished(string retData);
+        void OnCustomMenuCmd(int menuIndex, string menuCaption, int myMenuID);
+        void OnCustomFileMenuCmd(int menuIndex, string menuCaption, int myMenuID);
+        void AfterHandSignOrDraw(int drawOrSign, bool isCanceled);
+        void AfterCheckSign();
+        void OnSignSelect(bool isValidSign, string signInfo);
+        void OnSheetSelectionChange(string sheetName, int row, int col, object selectionRange);
+        void OnSheetBeforeDoubleClick(string sheetName, int row, int col, ref bool isCancel);
+        void OnSheetBeforeRightClick(string sheetName, int row, int col, ref bool isCancel);
+        void OnWordWPSSelChange(object selection);
+        void OnSheetChange(string sheetName, int row, int col);
+        void OnCustomMenuCmd2(int menuPos, int subMenuPos, int subsubMenuPos, string menuCaption, int myMenuID);
+        void AfterOpenFromURL(object document, int statusCode);
+        void BeforeOriginalMenuCommand(string menuTitle, ref bool isCancel);
+        void BeforeAddSign(string signName, string signUser, ref bool isCancel);
+        void OnDocActivated(bool isActivated);
+        void OnPrintPrnFromURLEvent(int statusCode, string uRL, string docName, string moreInfo);
+        void OnWordBeforeRightClick(object selection, ref bool isCancel);
+        void OnPPTBeforeRightClick(object selection, ref bool isCancel);
+        void BeforeDocUploaded(object controlFileData);
+        void OnBeforeDoSecSign(string username, string signName, string signUser, string signSN, ref bool isCancel);
+        void OnBeforeDoSecSignFromEkey(string username, string signName, string signUser, string signSN, string ekeySN, ref bool isCancel);
+        void AfterPublishAsPDFToURL(string retData, int errorCode);
+        void OnPPTSlideShowBegin();
+        void OnPPTSlideShowEnd();
+        void OnPPTSlideShowNextSlide();
+        void OnSecSignSetInfo(string username, int signType, object secSignObject);
+        void OnWordBeforeDoubleClick(object selection, ref bool isCancel);
+        void OnCustomButtonOnMenuCmd(int btnPos, string btnCaption, int btnID);
+        void OnScreenModeChanged(bool isFullScreenMode);
+        void OnSecSignDeleted(string username, string signName, string signUser, string signSN, string ekeySN, string userData);
+        void AfterFileCommand(calnonoFileCommandType item);
+        void OnSecSignCheckRight(string username, string signName, string signUser, string signSN, string ekeySN, uint signType, string userData, ref int pCheckResult);
+        void AfterPublishAsNtkfToURL(string retData, int errorCode);
+        void AfterSaveAsNtkfToLocal(string fName, int errorCode);
+        void OnCustomToolBarCommand(int buttonIndex);
+        void OnSheetFollowHyperlink(object sheet, object linkTarget);
+        void OnSecSignFinished(bool bIsOk, object secSignObject);
+        void OnURLOperationCompleted(int ulOperationType, int ulStatCode, string bstrRetData);
+        void OnBeginOpenFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnAddTemplateFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnAddPicFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnAddSignFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnAddSecSignFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnIsURLSignPassOk(int lFuncType, int lStatCode, string bstrRetData);
+        void OnAddNCOTemplateFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnDoProofReadURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnDoWebGet(int lFuncType, int lStatCode, string bstrRetData);
+        void OnDoWebExecute(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveToUrl(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveHandSignToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveAsGifFilesToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnPublishAsHTMLToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveAsOtherFormatToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveAsPrnFileToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnPublishAsPDFToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnPublishAsTifToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnPublishAsNtkfToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnSaveNCOToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnOpenNCOFromURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnDoWebExecute2(int lFuncType, int lStatCode, string bstrRetData);
+        void AfterSaveAsPDFFile(int errorCode);
+        void OnClickHyperLink(string bstrName, ref bool isCancel);
+        void OnClickCustomContextMenu(int menuIndex);
+        void OnBeforeLeftClick();
+        void AfterSaveToLocal(string bstrPath);
+        void AfterSaveToURL(string bstrURL);
+        void BeforeToolbarSign();
+        void AfterToolbarSign(bool bIsOk);
+        void AfterSelPdfContent(string bstRetData);
+        void AfterCheckLicense(int statusCode, ref bool isShowErrorMsgBox);
+        void AfterControlCreateFinished();
+        void AfterPdfKeywordSign(bool bIsOk);
+        void BeforeControlDestroy(object controlObj);
+        void OnSheetActivate(object sheet);
+        void OnSaveAsOFDToURL(int lFuncType, int lStatCode, string bstrRetData);
+        void OnBeforePrintCopyNum(int totalCopies, int curCopyNum, ref bool pbContinue);
+    }
+}
