@@ -623,14 +623,14 @@ namespace AxOfficeControlLIB {
         /// Events without component data are forwarded with a plain EventArgs.
         /// </summary>
         internal void RaiseOnOnDocumentClosed(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler1 != null)) {
-                this.simpleEventHandler1(sender, e);
+            if ((this.onDocumentClosedHandler != null)) {
+                this.onDocumentClosedHandler(sender, e);
             }
         }
         
         internal void RaiseOnAfterPreviewClosed(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler2 != null)) {
-                this.simpleEventHandler2(sender, e);
+            if ((this.afterPreviewClosedHandler != null)) {
+                this.afterPreviewClosedHandler(sender, e);
             }
         }
         
@@ -671,8 +671,8 @@ namespace AxOfficeControlLIB {
         }
         
         internal void RaiseOnAfterCheckSign(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler3 != null)) {
-                this.simpleEventHandler3(sender, e);
+            if ((this.afterCheckSignHandler != null)) {
+                this.afterCheckSignHandler(sender, e);
             }
         }
         

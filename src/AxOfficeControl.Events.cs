@@ -70,14 +70,14 @@ namespace AxOfficeControlLIB
 
         public event EventHandler OnDocumentClosed
         {
-            add { CombineEventHandler(ref simpleEventHandler1, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler1, value); }
+            add { CombineEventHandler(ref onDocumentClosedHandler, value); }
+            remove { RemoveEventHandler(ref onDocumentClosedHandler, value); }
         }
 
         public event EventHandler AfterPreviewClosed
         {
-            add { CombineEventHandler(ref simpleEventHandler2, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler2, value); }
+            add { CombineEventHandler(ref afterPreviewClosedHandler, value); }
+            remove { RemoveEventHandler(ref afterPreviewClosedHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnStatusChangeEventHandler OnStatusChange
@@ -118,8 +118,8 @@ namespace AxOfficeControlLIB
 
         public event EventHandler AfterCheckSign
         {
-            add { CombineEventHandler(ref simpleEventHandler3, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler3, value); }
+            add { CombineEventHandler(ref afterCheckSignHandler, value); }
+            remove { RemoveEventHandler(ref afterCheckSignHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnSignSelectEventHandler OnSignSelect
@@ -236,20 +236,20 @@ namespace AxOfficeControlLIB
         /// </summary>
         public event EventHandler OnPPTSlideShowBegin
         {
-            add { CombineEventHandler(ref simpleEventHandler4, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler4, value); }
+            add { CombineEventHandler(ref onPPTSlideShowBeginHandler, value); }
+            remove { RemoveEventHandler(ref onPPTSlideShowBeginHandler, value); }
         }
 
         public event EventHandler OnPPTSlideShowEnd
         {
-            add { CombineEventHandler(ref simpleEventHandler5, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler5, value); }
+            add { CombineEventHandler(ref onPPTSlideShowEndHandler, value); }
+            remove { RemoveEventHandler(ref onPPTSlideShowEndHandler, value); }
         }
 
         public event EventHandler OnPPTSlideShowNextSlide
         {
-            add { CombineEventHandler(ref simpleEventHandler6, value); }
-            remove { RemoveEventHandler(ref simpleEventHandler6, value); }
+            add { CombineEventHandler(ref onPPTSlideShowNextSlideHandler, value); }
+            remove { RemoveEventHandler(ref onPPTSlideShowNextSlideHandler, value); }
         }
 
         public event IDOfficeCtlEvents_OnSecSignSetInfoEventHandler OnSecSignSetInfo

@@ -59,8 +59,8 @@ namespace AxOfficeControlLIB
 
         public event EventHandler OnBeforeLeftClick
         {
-            add { this.simpleEventHandler7 += value; }
-            remove { this.simpleEventHandler7 -= value; }
+            add { this.onBeforeLeftClickHandler += value; }
+            remove { this.onBeforeLeftClickHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterSaveToLocalEventHandler AfterSaveToLocal
@@ -77,8 +77,8 @@ namespace AxOfficeControlLIB
 
         public event EventHandler BeforeToolbarSign
         {
-            add { this.simpleEventHandler8 += value; }
-            remove { this.simpleEventHandler8 -= value; }
+            add { this.beforeToolbarSignHandler += value; }
+            remove { this.beforeToolbarSignHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterToolbarSignEventHandler AfterToolbarSign
@@ -101,8 +101,8 @@ namespace AxOfficeControlLIB
 
         public event EventHandler AfterControlCreateFinished
         {
-            add { this.simpleEventHandler9 += value; }
-            remove { this.simpleEventHandler9 -= value; }
+            add { this.afterControlCreateFinishedHandler += value; }
+            remove { this.afterControlCreateFinishedHandler -= value; }
         }
 
         public event IDOfficeCtlEvents_AfterPdfKeywordSignEventHandler AfterPdfKeywordSign

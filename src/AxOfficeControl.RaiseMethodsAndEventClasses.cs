@@ -28,20 +28,20 @@ namespace AxOfficeControlLIB {
         /// System.EventArgs rather than a dedicated event class.
         /// </summary>
         internal void RaiseOnOnPPTSlideShowBegin(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler4 != null)) {
-                this.simpleEventHandler4(sender, e);
+            if ((this.onPPTSlideShowBeginHandler != null)) {
+                this.onPPTSlideShowBeginHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPPTSlideShowEnd(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler5 != null)) {
-                this.simpleEventHandler5(sender, e);
+            if ((this.onPPTSlideShowEndHandler != null)) {
+                this.onPPTSlideShowEndHandler(sender, e);
             }
         }
         
         internal void RaiseOnOnPPTSlideShowNextSlide(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler6 != null)) {
-                this.simpleEventHandler6(sender, e);
+            if ((this.onPPTSlideShowNextSlideHandler != null)) {
+                this.onPPTSlideShowNextSlideHandler(sender, e);
             }
         }
         
@@ -301,8 +301,8 @@ namespace AxOfficeControlLIB {
         /// Carries no details. Subscribers learn only that the notification fired.
         /// </summary>
         internal void RaiseOnOnBeforeLeftClick(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler7 != null)) {
-                this.simpleEventHandler7(sender, e);
+            if ((this.onBeforeLeftClickHandler != null)) {
+                this.onBeforeLeftClickHandler(sender, e);
             }
         }
         
@@ -319,8 +319,8 @@ namespace AxOfficeControlLIB {
         }
         
         internal void RaiseOnBeforeToolbarSign(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler8 != null)) {
-                this.simpleEventHandler8(sender, e);
+            if ((this.beforeToolbarSignHandler != null)) {
+                this.beforeToolbarSignHandler(sender, e);
             }
         }
         
@@ -347,8 +347,8 @@ namespace AxOfficeControlLIB {
         /// receive it.
         /// </summary>
         internal void RaiseOnAfterControlCreateFinished(object sender, System.EventArgs e) {
-            if ((this.simpleEventHandler9 != null)) {
-                this.simpleEventHandler9(sender, e);
+            if ((this.afterControlCreateFinishedHandler != null)) {
+                this.afterControlCreateFinishedHandler(sender, e);
             }
         }
         

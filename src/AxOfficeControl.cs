@@ -26,20 +26,20 @@ namespace AxOfficeControlLIB
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 		/// <summary>
 		/// Each field stores the delegate for one control event, typed by that event's delegate
-		/// type. The simpleEventHandler fields are the events whose handler is plain
-		/// System.EventHandler, so they carry no event-specific arguments.
+		/// type. Events whose handler is plain System.EventHandler carry no event-specific
+		/// arguments.
 		/// </summary>
 		private IDOfficeCtlEvents_OnFileCommandEventHandler onFileCommandHandler;
 		private IDOfficeCtlEvents_OnDocumentOpenedEventHandler onDocumentOpenedHandler;
-		private System.EventHandler simpleEventHandler1;
-		private System.EventHandler simpleEventHandler2;
+		private System.EventHandler onDocumentClosedHandler;
+		private System.EventHandler afterPreviewClosedHandler;
 		private IDOfficeCtlEvents_OnStatusChangeEventHandler onStatusChangeHandler;
 		private IDOfficeCtlEvents_OnWebGetFinishedEventHandler onWebGetFinishedHandler;
 		private IDOfficeCtlEvents_OnWebExecuteFinishedEventHandler onWebExecuteFinishedHandler;
 		private IDOfficeCtlEvents_OnCustomMenuCmdEventHandler onCustomMenuCmdHandler;
 		private IDOfficeCtlEvents_OnCustomFileMenuCmdEventHandler onCustomFileMenuCmdHandler;
 		private IDOfficeCtlEvents_AfterHandSignOrDrawEventHandler afterHandSignOrDrawHandler;
-		private System.EventHandler simpleEventHandler3;
+		private System.EventHandler afterCheckSignHandler;
 		private IDOfficeCtlEvents_OnSignSelectEventHandler onSignSelectHandler;
 		private IDOfficeCtlEvents_OnSheetSelectionChangeEventHandler onSheetSelectionChangeHandler;
 		private IDOfficeCtlEvents_OnSheetBeforeDoubleClickEventHandler onSheetBeforeDoubleClickHandler;
@@ -58,9 +58,9 @@ namespace AxOfficeControlLIB
 		private IDOfficeCtlEvents_OnBeforeDoSecSignEventHandler onBeforeDoSecSignHandler;
 		private IDOfficeCtlEvents_OnBeforeDoSecSignFromEkeyEventHandler onBeforeDoSecSignFromEkeyHandler;
 		private IDOfficeCtlEvents_AfterPublishAsPDFToURLEventHandler afterPublishAsPDFToURLHandler;
-		private System.EventHandler simpleEventHandler4;
-		private System.EventHandler simpleEventHandler5;
-		private System.EventHandler simpleEventHandler6;
+		private System.EventHandler onPPTSlideShowBeginHandler;
+		private System.EventHandler onPPTSlideShowEndHandler;
+		private System.EventHandler onPPTSlideShowNextSlideHandler;
 		private IDOfficeCtlEvents_OnSecSignSetInfoEventHandler onSecSignSetInfoHandler;
 		private IDOfficeCtlEvents_OnWordBeforeDoubleClickEventHandler onWordBeforeDoubleClickHandler;
 		private IDOfficeCtlEvents_OnCustomButtonOnMenuCmdEventHandler onCustomButtonOnMenuCmdHandler;
@@ -99,14 +99,14 @@ namespace AxOfficeControlLIB
 		private IDOfficeCtlEvents_AfterSaveAsPDFFileEventHandler afterSaveAsPDFFileHandler;
 		private IDOfficeCtlEvents_OnClickHyperLinkEventHandler onClickHyperLinkHandler;
 		private IDOfficeCtlEvents_OnClickCustomContextMenuEventHandler onClickCustomContextMenuHandler;
-		private System.EventHandler simpleEventHandler7;
+		private System.EventHandler onBeforeLeftClickHandler;
 		private IDOfficeCtlEvents_AfterSaveToLocalEventHandler afterSaveToLocalHandler;
 		private IDOfficeCtlEvents_AfterSaveToURLEventHandler afterSaveToURLHandler;
-		private System.EventHandler simpleEventHandler8;
+		private System.EventHandler beforeToolbarSignHandler;
 		private IDOfficeCtlEvents_AfterToolbarSignEventHandler afterToolbarSignHandler;
 		private IDOfficeCtlEvents_AfterSelPdfContentEventHandler afterSelPdfContentHandler;
 		private IDOfficeCtlEvents_AfterCheckLicenseEventHandler afterCheckLicenseHandler;
-		private System.EventHandler simpleEventHandler9;
+		private System.EventHandler afterControlCreateFinishedHandler;
 		private IDOfficeCtlEvents_AfterPdfKeywordSignEventHandler afterPdfKeywordSignHandler;
 		private IDOfficeCtlEvents_BeforeControlDestroyEventHandler beforeControlDestroyHandler;
 		private IDOfficeCtlEvents_OnSheetActivateEventHandler onSheetActivateHandler;
