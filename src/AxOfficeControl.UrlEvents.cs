@@ -19,43 +19,43 @@ namespace AxOfficeControlLIB
                 // the field before the exchange below, and the loop exists to catch exactly that
                 // case.
                 handler = this.onCustomToolBarCommandHandler;
-                IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh1;
+                IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler snapshot;
                 // The loop repeats until no other thread has changed the field between the read
                 // and the exchange. Each retry recombines against the newer list, so no concurrent
                 // subscription is lost.
                 do 
                 {
-                    wh1 = handler;
+                    snapshot = handler;
                     // Delegates are immutable, so Combine builds a new list and leaves the
                     // snapshot untouched. A null value gives back the snapshot itself, so adding
                     // null changes nothing. Adding the same handler twice makes it run twice.
-                    IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh2 = ((IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler)(System.Delegate.Combine(wh1, value)));
+                    IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler combined = ((IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The new list is stored only if the field still holds the snapshot. The
                     // return value is whatever the field held at that moment, which is the
                     // snapshot on success.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removal mirrors the add loop, with the same retry on contention.
             remove 
             {
                 IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler handler;
                 handler = this.onCustomToolBarCommandHandler;
-                IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh3;
+                IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
+                    snapshot = handler;
                     // Remove takes out the last matching occurrence only, so one of two duplicate
                     // subscriptions stays attached. A handler that is not attached, or a null
                     // value, leaves the list as it is. Removing the only handler turns the list to
                     // null.
-                    IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler wh4 = ((IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler)(System.Delegate.Remove(wh3, value)));
+                    IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler remaining = ((IDOfficeCtlEvents_OnCustomToolBarCommandEventHandler)(System.Delegate.Remove(snapshot, value)));
                     // The exchange succeeds only against the exact snapshot read in this pass.
                     // Otherwise the returned value becomes the next snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, wh4, wh3);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onCustomToolBarCommandHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -68,18 +68,18 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler handler;
                 handler = this.onSheetFollowHyperlinkHandler;
-                IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh1;
+                IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
+                    snapshot = handler;
                     // Combine with null or a duplicate behaves as in the event above: null is a
                     // no-op, and a duplicate is called twice.
-                    IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh2 = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Combine(wh1, value)));
+                    IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler combined = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store happens only if the field is still the snapshot. On contention the
                     // loop reads the newer list and tries again.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing a handler that was never added is a no-op. Removing the last one leaves the
             // field null.
@@ -87,14 +87,14 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler handler;
                 handler = this.onSheetFollowHyperlinkHandler;
-                IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh3;
+                IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler wh4 = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler remaining = ((IDOfficeCtlEvents_OnSheetFollowHyperlinkEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSheetFollowHyperlinkHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -108,30 +108,30 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler handler;
                 handler = this.onSecSignFinishedHandler;
-                IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh1;
+                IDOfficeCtlEvents_OnSecSignFinishedEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh2 = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSecSignFinishedEventHandler combined = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // This retries on contention so that a concurrent add or remove on the same
                     // event is never overwritten.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last occurrence of a duplicated handler is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnSecSignFinishedEventHandler handler;
                 handler = this.onSecSignFinishedHandler;
-                IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh3;
+                IDOfficeCtlEvents_OnSecSignFinishedEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSecSignFinishedEventHandler wh4 = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSecSignFinishedEventHandler remaining = ((IDOfficeCtlEvents_OnSecSignFinishedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSecSignFinishedHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -144,30 +144,30 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler handler;
                 handler = this.onURLOperationCompletedHandler;
-                IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh1;
+                IDOfficeCtlEvents_OnURLOperationCompletedEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh2 = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnURLOperationCompletedEventHandler combined = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The exchange is the only write to the field in this accessor, so a
                     // subscriber sees either the old list or the new one, never a partial list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // The removal loop ends after one pass when nothing else touched the field.
             remove 
             {
                 IDOfficeCtlEvents_OnURLOperationCompletedEventHandler handler;
                 handler = this.onURLOperationCompletedHandler;
-                IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh3;
+                IDOfficeCtlEvents_OnURLOperationCompletedEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnURLOperationCompletedEventHandler wh4 = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnURLOperationCompletedEventHandler remaining = ((IDOfficeCtlEvents_OnURLOperationCompletedEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onURLOperationCompletedHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -180,29 +180,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler handler;
                 handler = this.onBeginOpenFromURLHandler;
-                IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler combined = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // On a lost race the loop runs again against the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removal leaves the field null when the last handler goes.
             remove 
             {
                 IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler handler;
                 handler = this.onBeginOpenFromURLHandler;
-                IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnBeginOpenFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onBeginOpenFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -215,15 +215,15 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler handler;
                 handler = this.onAddTemplateFromURLHandler;
-                IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler combined = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing an absent handler returns the same list, so the exchange succeeds and the
             // loop ends.
@@ -231,14 +231,14 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler handler;
                 handler = this.onAddTemplateFromURLHandler;
-                IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnAddTemplateFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddTemplateFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -251,29 +251,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler handler;
                 handler = this.onAddPicFromURLHandler;
-                IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnAddPicFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddPicFromURLEventHandler combined = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // Contention makes the loop retry rather than drop a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last duplicate is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnAddPicFromURLEventHandler handler;
                 handler = this.onAddPicFromURLHandler;
-                IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnAddPicFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnAddPicFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddPicFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnAddPicFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddPicFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -286,29 +286,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler handler;
                 handler = this.onAddSignFromURLHandler;
-                IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnAddSignFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddSignFromURLEventHandler combined = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only if the field is unchanged since the read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // The removal loop follows the same retry rule as the add loop.
             remove 
             {
                 IDOfficeCtlEvents_OnAddSignFromURLEventHandler handler;
                 handler = this.onAddSignFromURLHandler;
-                IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnAddSignFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnAddSignFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddSignFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnAddSignFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSignFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -321,29 +321,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler handler;
                 handler = this.onAddSecSignFromURLHandler;
-                IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler combined = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // On contention the loop recombines against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing the last handler leaves the field null.
             remove 
             {
                 IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler handler;
                 handler = this.onAddSecSignFromURLHandler;
-                IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnAddSecSignFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddSecSignFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -356,29 +356,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler handler;
                 handler = this.onIsURLSignPassOkHandler;
-                IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh1;
+                IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh2 = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler combined = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing an absent or null handler is a no-op that ends after one pass.
             remove 
             {
                 IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler handler;
                 handler = this.onIsURLSignPassOkHandler;
-                IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh3;
+                IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler wh4 = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler remaining = ((IDOfficeCtlEvents_OnIsURLSignPassOkEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onIsURLSignPassOkHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -391,29 +391,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler handler;
                 handler = this.onAddNCOTemplateFromURLHandler;
-                IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh1;
+                IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh2 = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler combined = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // Contention makes the loop retry rather than overwrite a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last duplicate is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler handler;
                 handler = this.onAddNCOTemplateFromURLHandler;
-                IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh3;
+                IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler wh4 = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler remaining = ((IDOfficeCtlEvents_OnAddNCOTemplateFromURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onAddNCOTemplateFromURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -426,29 +426,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler handler;
                 handler = this.onDoProofReadURLHandler;
-                IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh1;
+                IDOfficeCtlEvents_OnDoProofReadURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh2 = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoProofReadURLEventHandler combined = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only if the field still holds the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing the last handler leaves the field null.
             remove 
             {
                 IDOfficeCtlEvents_OnDoProofReadURLEventHandler handler;
                 handler = this.onDoProofReadURLHandler;
-                IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh3;
+                IDOfficeCtlEvents_OnDoProofReadURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnDoProofReadURLEventHandler wh4 = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoProofReadURLEventHandler remaining = ((IDOfficeCtlEvents_OnDoProofReadURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoProofReadURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -461,29 +461,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnDoWebGetEventHandler handler;
                 handler = this.onDoWebGetHandler;
-                IDOfficeCtlEvents_OnDoWebGetEventHandler wh1;
+                IDOfficeCtlEvents_OnDoWebGetEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnDoWebGetEventHandler wh2 = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoWebGetEventHandler combined = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // On a lost race the loop tries again with the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing an absent handler leaves the list unchanged.
             remove 
             {
                 IDOfficeCtlEvents_OnDoWebGetEventHandler handler;
                 handler = this.onDoWebGetHandler;
-                IDOfficeCtlEvents_OnDoWebGetEventHandler wh3;
+                IDOfficeCtlEvents_OnDoWebGetEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnDoWebGetEventHandler wh4 = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoWebGetEventHandler remaining = ((IDOfficeCtlEvents_OnDoWebGetEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebGetHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -496,29 +496,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler handler;
                 handler = this.onDoWebExecuteHandler;
-                IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh1;
+                IDOfficeCtlEvents_OnDoWebExecuteEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh2 = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoWebExecuteEventHandler combined = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last duplicate is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnDoWebExecuteEventHandler handler;
                 handler = this.onDoWebExecuteHandler;
-                IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh3;
+                IDOfficeCtlEvents_OnDoWebExecuteEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnDoWebExecuteEventHandler wh4 = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnDoWebExecuteEventHandler remaining = ((IDOfficeCtlEvents_OnDoWebExecuteEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onDoWebExecuteHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -531,29 +531,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler handler;
                 handler = this.onSaveToUrlHandler;
-                IDOfficeCtlEvents_OnSaveToUrlEventHandler wh1;
+                IDOfficeCtlEvents_OnSaveToUrlEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSaveToUrlEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveToUrlEventHandler combined = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // Contention makes the loop retry rather than lose a concurrent subscription.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing the last handler leaves the field null.
             remove 
             {
                 IDOfficeCtlEvents_OnSaveToUrlEventHandler handler;
                 handler = this.onSaveToUrlHandler;
-                IDOfficeCtlEvents_OnSaveToUrlEventHandler wh3;
+                IDOfficeCtlEvents_OnSaveToUrlEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSaveToUrlEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveToUrlEventHandler remaining = ((IDOfficeCtlEvents_OnSaveToUrlEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveToUrlHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -566,29 +566,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler handler;
                 handler = this.onSaveHandSignToURLHandler;
-                IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler combined = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only if the field is unchanged since the read.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing an absent or null handler is a no-op.
             remove 
             {
                 IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler handler;
                 handler = this.onSaveHandSignToURLHandler;
-                IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler remaining = ((IDOfficeCtlEvents_OnSaveHandSignToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveHandSignToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -601,29 +601,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler handler;
                 handler = this.onSaveAsGifFilesToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler combined = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // On contention the loop recombines against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last duplicate is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler handler;
                 handler = this.onSaveAsGifFilesToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler remaining = ((IDOfficeCtlEvents_OnSaveAsGifFilesToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsGifFilesToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -636,29 +636,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler handler;
                 handler = this.onPublishAsHTMLToURLHandler;
-                IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler combined = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only against the snapshot read in this pass.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing the last handler leaves the field null.
             remove 
             {
                 IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler handler;
                 handler = this.onPublishAsHTMLToURLHandler;
-                IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler remaining = ((IDOfficeCtlEvents_OnPublishAsHTMLToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsHTMLToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -671,29 +671,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler handler;
                 handler = this.onSaveAsOtherFormatToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler combined = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // Contention makes the loop retry rather than overwrite a concurrent change.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing an absent handler leaves the list unchanged.
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler handler;
                 handler = this.onSaveAsOtherFormatToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler remaining = ((IDOfficeCtlEvents_OnSaveAsOtherFormatToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsOtherFormatToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -706,29 +706,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler handler;
                 handler = this.onSaveAsPrnFileToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler combined = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // The store succeeds only if the field still holds the snapshot.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Only the last duplicate is removed per call.
             remove 
             {
                 IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler handler;
                 handler = this.onSaveAsPrnFileToURLHandler;
-                IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler remaining = ((IDOfficeCtlEvents_OnSaveAsPrnFileToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onSaveAsPrnFileToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
         /// <summary>
@@ -741,29 +741,29 @@ namespace AxOfficeControlLIB
             {
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler handler;
                 handler = this.onPublishAsPDFToURLHandler;
-                IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh1;
+                IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler snapshot;
                 do 
                 {
-                    wh1 = handler;
-                    IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh2 = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Combine(wh1, value)));
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler combined = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Combine(snapshot, value)));
                     // On a lost race the loop runs again against the list that won.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, wh2, wh1);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, combined, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh1));
+                while ((object)(handler) != (object)(snapshot));
             }
             // Removing the last handler leaves the field null.
             remove 
             {
                 IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler handler;
                 handler = this.onPublishAsPDFToURLHandler;
-                IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh3;
+                IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler snapshot;
                 do 
                 {
-                    wh3 = handler;
-                    IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler wh4 = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Remove(wh3, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, wh4, wh3);
+                    snapshot = handler;
+                    IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler remaining = ((IDOfficeCtlEvents_OnPublishAsPDFToURLEventHandler)(System.Delegate.Remove(snapshot, value)));
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.onPublishAsPDFToURLHandler, remaining, snapshot);
                 } 
-                while ((object)(handler) != (object)(wh3));
+                while ((object)(handler) != (object)(snapshot));
             }
         }
     }
