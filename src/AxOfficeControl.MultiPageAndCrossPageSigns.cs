@@ -24,35 +24,34 @@ namespace AxOfficeControlLIB
             // IOfficeControl.AddPDFMultiPageSignFromEKEY, which is 16. That is the three caller
             // values plus thirteen optional ones. If the count is wrong, reflection throws
             // TargetParameterCountException before the control is reached.
-            object[] temp4 = new object[16];
-            temp4[0] = signerName;
-            temp4[1] = l_SignType;
-            temp4[2] = l_signFrom;
+            object[] paramsArray = new object[16];
+            paramsArray[0] = signerName;
+            paramsArray[1] = l_SignType;
+            paramsArray[2] = l_signFrom;
             // Missing.Value marks a parameter as omitted, so COM interop sends it as "not
             // supplied" and the control uses its own default. Passing null instead would send an
             // explicit empty value, which the control may treat differently.
-            temp4[3] = System.Reflection.Missing.Value;
-            temp4[4] = System.Reflection.Missing.Value;
-            temp4[5] = System.Reflection.Missing.Value;
-            temp4[6] = System.Reflection.Missing.Value;
-            temp4[7] = System.Reflection.Missing.Value;
-            temp4[8] = System.Reflection.Missing.Value;
-            temp4[9] = System.Reflection.Missing.Value;
-            temp4[10] = System.Reflection.Missing.Value;
-            temp4[11] = System.Reflection.Missing.Value;
-            temp4[12] = System.Reflection.Missing.Value;
-            temp4[13] = System.Reflection.Missing.Value;
-            temp4[14] = System.Reflection.Missing.Value;
-            temp4[15] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            paramsArray[11] = System.Reflection.Missing.Value;
+            paramsArray[12] = System.Reflection.Missing.Value;
+            paramsArray[13] = System.Reflection.Missing.Value;
+            paramsArray[14] = System.Reflection.Missing.Value;
+            paramsArray[15] = System.Reflection.Missing.Value;
             // The call goes through reflection so that omitted optionals can be sent as Missing.
             // GetMethod looks the method up by name alone, so the name string must match the
             // interface member exactly. If the interface gains a second member with that name,
             // GetMethod throws AmbiguousMatchException.
-            System.Type temp5 = typeof(OfficeControlLIB.IOfficeControl);
             // An exception thrown by the control arrives wrapped in TargetInvocationException
             // here. The full overload calls the control directly, so there it is not wrapped.
             // Callers that catch specific errors must handle both forms.
-            temp5.GetMethod("AddPDFMultiPageSignFromEKEY").Invoke(this.ocx, temp4);
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddPDFMultiPageSignFromEKEY").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -83,23 +82,22 @@ namespace AxOfficeControlLIB
             }
             // 14 slots: username and fileName, then twelve omitted options. This matches the
             // parameter count of the full AddMultiSecSignFromLocal overload below.
-            object[] temp6 = new object[14];
-            temp6[0] = username;
-            temp6[1] = fileName;
-            temp6[2] = System.Reflection.Missing.Value;
-            temp6[3] = System.Reflection.Missing.Value;
-            temp6[4] = System.Reflection.Missing.Value;
-            temp6[5] = System.Reflection.Missing.Value;
-            temp6[6] = System.Reflection.Missing.Value;
-            temp6[7] = System.Reflection.Missing.Value;
-            temp6[8] = System.Reflection.Missing.Value;
-            temp6[9] = System.Reflection.Missing.Value;
-            temp6[10] = System.Reflection.Missing.Value;
-            temp6[11] = System.Reflection.Missing.Value;
-            temp6[12] = System.Reflection.Missing.Value;
-            temp6[13] = System.Reflection.Missing.Value;
-            System.Type temp7 = typeof(OfficeControlLIB.IOfficeControl);
-            temp7.GetMethod("AddMultiSecSignFromLocal").Invoke(this.ocx, temp6);
+            object[] paramsArray = new object[14];
+            paramsArray[0] = username;
+            paramsArray[1] = fileName;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            paramsArray[11] = System.Reflection.Missing.Value;
+            paramsArray[12] = System.Reflection.Missing.Value;
+            paramsArray[13] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromLocal").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -119,21 +117,20 @@ namespace AxOfficeControlLIB
             }
             // 12 slots: two supplied, ten omitted. This matches the twelve parameters of the full
             // AddMultiSecSignFromLocal2 overload.
-            object[] temp8 = new object[12];
-            temp8[0] = username;
-            temp8[1] = fileName;
-            temp8[2] = System.Reflection.Missing.Value;
-            temp8[3] = System.Reflection.Missing.Value;
-            temp8[4] = System.Reflection.Missing.Value;
-            temp8[5] = System.Reflection.Missing.Value;
-            temp8[6] = System.Reflection.Missing.Value;
-            temp8[7] = System.Reflection.Missing.Value;
-            temp8[8] = System.Reflection.Missing.Value;
-            temp8[9] = System.Reflection.Missing.Value;
-            temp8[10] = System.Reflection.Missing.Value;
-            temp8[11] = System.Reflection.Missing.Value;
-            System.Type temp9 = typeof(OfficeControlLIB.IOfficeControl);
-            temp9.GetMethod("AddMultiSecSignFromLocal2").Invoke(this.ocx, temp8);
+            object[] paramsArray = new object[12];
+            paramsArray[0] = username;
+            paramsArray[1] = fileName;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            paramsArray[11] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromLocal2").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -153,22 +150,21 @@ namespace AxOfficeControlLIB
             }
             // 13 slots: username and uRL plus eleven omitted options. This matches the full
             // AddMultiSecSignFromURL overload.
-            object[] temp10 = new object[13];
-            temp10[0] = username;
-            temp10[1] = uRL;
-            temp10[2] = System.Reflection.Missing.Value;
-            temp10[3] = System.Reflection.Missing.Value;
-            temp10[4] = System.Reflection.Missing.Value;
-            temp10[5] = System.Reflection.Missing.Value;
-            temp10[6] = System.Reflection.Missing.Value;
-            temp10[7] = System.Reflection.Missing.Value;
-            temp10[8] = System.Reflection.Missing.Value;
-            temp10[9] = System.Reflection.Missing.Value;
-            temp10[10] = System.Reflection.Missing.Value;
-            temp10[11] = System.Reflection.Missing.Value;
-            temp10[12] = System.Reflection.Missing.Value;
-            System.Type temp11 = typeof(OfficeControlLIB.IOfficeControl);
-            temp11.GetMethod("AddMultiSecSignFromURL").Invoke(this.ocx, temp10);
+            object[] paramsArray = new object[13];
+            paramsArray[0] = username;
+            paramsArray[1] = uRL;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            paramsArray[11] = System.Reflection.Missing.Value;
+            paramsArray[12] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromURL").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -187,20 +183,19 @@ namespace AxOfficeControlLIB
             }
             // 11 slots: two supplied, nine omitted. This matches the full AddMultiSecSignFromURL2
             // overload.
-            object[] temp12 = new object[11];
-            temp12[0] = username;
-            temp12[1] = uRL;
-            temp12[2] = System.Reflection.Missing.Value;
-            temp12[3] = System.Reflection.Missing.Value;
-            temp12[4] = System.Reflection.Missing.Value;
-            temp12[5] = System.Reflection.Missing.Value;
-            temp12[6] = System.Reflection.Missing.Value;
-            temp12[7] = System.Reflection.Missing.Value;
-            temp12[8] = System.Reflection.Missing.Value;
-            temp12[9] = System.Reflection.Missing.Value;
-            temp12[10] = System.Reflection.Missing.Value;
-            System.Type temp13 = typeof(OfficeControlLIB.IOfficeControl);
-            temp13.GetMethod("AddMultiSecSignFromURL2").Invoke(this.ocx, temp12);
+            object[] paramsArray = new object[11];
+            paramsArray[0] = username;
+            paramsArray[1] = uRL;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromURL2").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -219,22 +214,21 @@ namespace AxOfficeControlLIB
             }
             // 13 slots: only username is supplied and twelve options are omitted. Those include
             // ekeySignIndex, so the control picks the key signature itself.
-            object[] temp14 = new object[13];
-            temp14[0] = username;
-            temp14[1] = System.Reflection.Missing.Value;
-            temp14[2] = System.Reflection.Missing.Value;
-            temp14[3] = System.Reflection.Missing.Value;
-            temp14[4] = System.Reflection.Missing.Value;
-            temp14[5] = System.Reflection.Missing.Value;
-            temp14[6] = System.Reflection.Missing.Value;
-            temp14[7] = System.Reflection.Missing.Value;
-            temp14[8] = System.Reflection.Missing.Value;
-            temp14[9] = System.Reflection.Missing.Value;
-            temp14[10] = System.Reflection.Missing.Value;
-            temp14[11] = System.Reflection.Missing.Value;
-            temp14[12] = System.Reflection.Missing.Value;
-            System.Type temp15 = typeof(OfficeControlLIB.IOfficeControl);
-            temp15.GetMethod("AddMultiSecSignFromEKEY").Invoke(this.ocx, temp14);
+            object[] paramsArray = new object[13];
+            paramsArray[0] = username;
+            paramsArray[1] = System.Reflection.Missing.Value;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            paramsArray[11] = System.Reflection.Missing.Value;
+            paramsArray[12] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromEKEY").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -254,20 +248,19 @@ namespace AxOfficeControlLIB
             }
             // 11 slots: username plus ten omitted options. This matches the full
             // AddMultiSecSignFromEKEY2 overload.
-            object[] temp16 = new object[11];
-            temp16[0] = username;
-            temp16[1] = System.Reflection.Missing.Value;
-            temp16[2] = System.Reflection.Missing.Value;
-            temp16[3] = System.Reflection.Missing.Value;
-            temp16[4] = System.Reflection.Missing.Value;
-            temp16[5] = System.Reflection.Missing.Value;
-            temp16[6] = System.Reflection.Missing.Value;
-            temp16[7] = System.Reflection.Missing.Value;
-            temp16[8] = System.Reflection.Missing.Value;
-            temp16[9] = System.Reflection.Missing.Value;
-            temp16[10] = System.Reflection.Missing.Value;
-            System.Type temp17 = typeof(OfficeControlLIB.IOfficeControl);
-            temp17.GetMethod("AddMultiSecSignFromEKEY2").Invoke(this.ocx, temp16);
+            object[] paramsArray = new object[11];
+            paramsArray[0] = username;
+            paramsArray[1] = System.Reflection.Missing.Value;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddMultiSecSignFromEKEY2").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -287,20 +280,19 @@ namespace AxOfficeControlLIB
             }
             // 11 slots: two supplied, nine omitted. This matches the full
             // AddSymmetryCrossPageSecSignFromLocal overload.
-            object[] temp18 = new object[11];
-            temp18[0] = username;
-            temp18[1] = fileName;
-            temp18[2] = System.Reflection.Missing.Value;
-            temp18[3] = System.Reflection.Missing.Value;
-            temp18[4] = System.Reflection.Missing.Value;
-            temp18[5] = System.Reflection.Missing.Value;
-            temp18[6] = System.Reflection.Missing.Value;
-            temp18[7] = System.Reflection.Missing.Value;
-            temp18[8] = System.Reflection.Missing.Value;
-            temp18[9] = System.Reflection.Missing.Value;
-            temp18[10] = System.Reflection.Missing.Value;
-            System.Type temp19 = typeof(OfficeControlLIB.IOfficeControl);
-            temp19.GetMethod("AddSymmetryCrossPageSecSignFromLocal").Invoke(this.ocx, temp18);
+            object[] paramsArray = new object[11];
+            paramsArray[0] = username;
+            paramsArray[1] = fileName;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromLocal").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void AddSymmetryCrossPageSecSignFromLocal(string username, string fileName, object promptSelect, object printMode, object isUseCertificate, object isLocked, object isCheckDocChange, object isShowUI, object signpass, object isAddComment, object isBelowText) {
@@ -320,20 +312,19 @@ namespace AxOfficeControlLIB
             }
             // 11 slots, the same layout as the non-2 variant. This count must still be kept equal
             // to the interface's own parameter count for this member.
-            object[] temp20 = new object[11];
-            temp20[0] = username;
-            temp20[1] = fileName;
-            temp20[2] = System.Reflection.Missing.Value;
-            temp20[3] = System.Reflection.Missing.Value;
-            temp20[4] = System.Reflection.Missing.Value;
-            temp20[5] = System.Reflection.Missing.Value;
-            temp20[6] = System.Reflection.Missing.Value;
-            temp20[7] = System.Reflection.Missing.Value;
-            temp20[8] = System.Reflection.Missing.Value;
-            temp20[9] = System.Reflection.Missing.Value;
-            temp20[10] = System.Reflection.Missing.Value;
-            System.Type temp21 = typeof(OfficeControlLIB.IOfficeControl);
-            temp21.GetMethod("AddSymmetryCrossPageSecSignFromLocal2").Invoke(this.ocx, temp20);
+            object[] paramsArray = new object[11];
+            paramsArray[0] = username;
+            paramsArray[1] = fileName;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            paramsArray[10] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromLocal2").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void AddSymmetryCrossPageSecSignFromLocal2(string username, string fileName, object promptSelect, object printMode, object isUseCertificate, object isLocked, object isCheckDocChange, object isShowUI, object signpass, object isAddComment, object isBelowText) {
@@ -349,19 +340,18 @@ namespace AxOfficeControlLIB
             }
             // 10 slots: username and uRL plus eight omitted options. This matches the full
             // overload below.
-            object[] temp22 = new object[10];
-            temp22[0] = username;
-            temp22[1] = uRL;
-            temp22[2] = System.Reflection.Missing.Value;
-            temp22[3] = System.Reflection.Missing.Value;
-            temp22[4] = System.Reflection.Missing.Value;
-            temp22[5] = System.Reflection.Missing.Value;
-            temp22[6] = System.Reflection.Missing.Value;
-            temp22[7] = System.Reflection.Missing.Value;
-            temp22[8] = System.Reflection.Missing.Value;
-            temp22[9] = System.Reflection.Missing.Value;
-            System.Type temp23 = typeof(OfficeControlLIB.IOfficeControl);
-            temp23.GetMethod("AddSymmetryCrossPageSecSignFromURL").Invoke(this.ocx, temp22);
+            object[] paramsArray = new object[10];
+            paramsArray[0] = username;
+            paramsArray[1] = uRL;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromURL").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void AddSymmetryCrossPageSecSignFromURL(string username, string uRL, object printMode, object isUseCertificate, object isLocked, object isCheckDocChange, object isShowUI, object signpass, object isAddComment, object isBelowText) {
@@ -376,19 +366,18 @@ namespace AxOfficeControlLIB
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSymmetryCrossPageSecSignFromURL2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // 10 slots, the same layout as AddSymmetryCrossPageSecSignFromURL.
-            object[] temp24 = new object[10];
-            temp24[0] = username;
-            temp24[1] = uRL;
-            temp24[2] = System.Reflection.Missing.Value;
-            temp24[3] = System.Reflection.Missing.Value;
-            temp24[4] = System.Reflection.Missing.Value;
-            temp24[5] = System.Reflection.Missing.Value;
-            temp24[6] = System.Reflection.Missing.Value;
-            temp24[7] = System.Reflection.Missing.Value;
-            temp24[8] = System.Reflection.Missing.Value;
-            temp24[9] = System.Reflection.Missing.Value;
-            System.Type temp25 = typeof(OfficeControlLIB.IOfficeControl);
-            temp25.GetMethod("AddSymmetryCrossPageSecSignFromURL2").Invoke(this.ocx, temp24);
+            object[] paramsArray = new object[10];
+            paramsArray[0] = username;
+            paramsArray[1] = uRL;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromURL2").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void AddSymmetryCrossPageSecSignFromURL2(string username, string uRL, object printMode, object isUseCertificate, object isLocked, object isCheckDocChange, object isShowUI, object signpass, object isAddComment, object isBelowText) {
@@ -407,19 +396,18 @@ namespace AxOfficeControlLIB
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSymmetryCrossPageSecSignFromEKEY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // 10 slots: username and ekeySignIndex supplied, eight options omitted.
-            object[] temp26 = new object[10];
-            temp26[0] = username;
-            temp26[1] = ekeySignIndex;
-            temp26[2] = System.Reflection.Missing.Value;
-            temp26[3] = System.Reflection.Missing.Value;
-            temp26[4] = System.Reflection.Missing.Value;
-            temp26[5] = System.Reflection.Missing.Value;
-            temp26[6] = System.Reflection.Missing.Value;
-            temp26[7] = System.Reflection.Missing.Value;
-            temp26[8] = System.Reflection.Missing.Value;
-            temp26[9] = System.Reflection.Missing.Value;
-            System.Type temp27 = typeof(OfficeControlLIB.IOfficeControl);
-            temp27.GetMethod("AddSymmetryCrossPageSecSignFromEKEY").Invoke(this.ocx, temp26);
+            object[] paramsArray = new object[10];
+            paramsArray[0] = username;
+            paramsArray[1] = ekeySignIndex;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromEKEY").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -438,19 +426,18 @@ namespace AxOfficeControlLIB
             }
             // 10 slots: two supplied, eight omitted. This matches the full
             // AddSymmetryCrossPageSecSignFromEKEY2 overload.
-            object[] temp28 = new object[10];
-            temp28[0] = username;
-            temp28[1] = ekeySignIndex;
-            temp28[2] = System.Reflection.Missing.Value;
-            temp28[3] = System.Reflection.Missing.Value;
-            temp28[4] = System.Reflection.Missing.Value;
-            temp28[5] = System.Reflection.Missing.Value;
-            temp28[6] = System.Reflection.Missing.Value;
-            temp28[7] = System.Reflection.Missing.Value;
-            temp28[8] = System.Reflection.Missing.Value;
-            temp28[9] = System.Reflection.Missing.Value;
-            System.Type temp29 = typeof(OfficeControlLIB.IOfficeControl);
-            temp29.GetMethod("AddSymmetryCrossPageSecSignFromEKEY2").Invoke(this.ocx, temp28);
+            object[] paramsArray = new object[10];
+            paramsArray[0] = username;
+            paramsArray[1] = ekeySignIndex;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            paramsArray[5] = System.Reflection.Missing.Value;
+            paramsArray[6] = System.Reflection.Missing.Value;
+            paramsArray[7] = System.Reflection.Missing.Value;
+            paramsArray[8] = System.Reflection.Missing.Value;
+            paramsArray[9] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("AddSymmetryCrossPageSecSignFromEKEY2").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void AddSymmetryCrossPageSecSignFromEKEY2(string username, object ekeySignIndex, object printMode, object isUseCertificate, object isLocked, object isCheckDocChange, object isShowUI, object signpass, object isAddComment, object isBelowText) {
@@ -480,14 +467,13 @@ namespace AxOfficeControlLIB
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PdfAddCustomBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // 5 slots: bUserSetPos and bkmkName supplied, pageNumber, posX and posY omitted.
-            object[] temp30 = new object[5];
-            temp30[0] = bUserSetPos;
-            temp30[1] = bkmkName;
-            temp30[2] = System.Reflection.Missing.Value;
-            temp30[3] = System.Reflection.Missing.Value;
-            temp30[4] = System.Reflection.Missing.Value;
-            System.Type temp31 = typeof(OfficeControlLIB.IOfficeControl);
-            temp31.GetMethod("PdfAddCustomBookmark").Invoke(this.ocx, temp30);
+            object[] paramsArray = new object[5];
+            paramsArray[0] = bUserSetPos;
+            paramsArray[1] = bkmkName;
+            paramsArray[2] = System.Reflection.Missing.Value;
+            paramsArray[3] = System.Reflection.Missing.Value;
+            paramsArray[4] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("PdfAddCustomBookmark").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -557,11 +543,10 @@ namespace AxOfficeControlLIB
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SvrAddSecHandsign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // 2 slots, matching v_IsMousePos and password of the full overload.
-            object[] temp32 = new object[2];
-            temp32[0] = System.Reflection.Missing.Value;
-            temp32[1] = System.Reflection.Missing.Value;
-            System.Type temp33 = typeof(OfficeControlLIB.IOfficeControl);
-            temp33.GetMethod("SvrAddSecHandsign").Invoke(this.ocx, temp32);
+            object[] paramsArray = new object[2];
+            paramsArray[0] = System.Reflection.Missing.Value;
+            paramsArray[1] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("SvrAddSecHandsign").Invoke(this.ocx, paramsArray);
         }
         
         /// <summary>
@@ -579,11 +564,10 @@ namespace AxOfficeControlLIB
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SvrAddSecKeyboardComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // 2 slots, matching v_IsMousePos and password, both omitted.
-            object[] temp34 = new object[2];
-            temp34[0] = System.Reflection.Missing.Value;
-            temp34[1] = System.Reflection.Missing.Value;
-            System.Type temp35 = typeof(OfficeControlLIB.IOfficeControl);
-            temp35.GetMethod("SvrAddSecKeyboardComment").Invoke(this.ocx, temp34);
+            object[] paramsArray = new object[2];
+            paramsArray[0] = System.Reflection.Missing.Value;
+            paramsArray[1] = System.Reflection.Missing.Value;
+            typeof(OfficeControlLIB.IOfficeControl).GetMethod("SvrAddSecKeyboardComment").Invoke(this.ocx, paramsArray);
         }
         
         public virtual void SvrAddSecKeyboardComment(object v_IsMousePos, object password) {
