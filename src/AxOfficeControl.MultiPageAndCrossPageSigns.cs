@@ -512,8 +512,7 @@ namespace AxOfficeControlLIB
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_PdfCustomBookmarksName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal= (object)this.ocx.get_PdfCustomBookmarksName(index);
-            return retVal;
+            return this.ocx.get_PdfCustomBookmarksName(index);
         }
         
         public virtual void AddDomainToTrustSite(string bstrDomainName) {

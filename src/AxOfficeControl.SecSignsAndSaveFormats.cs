@@ -54,7 +54,7 @@ namespace AxOfficeControlLIB {
       // There are 12 slots, username plus 11 Missing values, matching the 12 parameters of the
       // full AddSecHandSign overload below. Position, relative mode, print mode and all flags fall
       // back to the control's defaults.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecHandSign");
       m.Invoke(ocx, p);
@@ -74,7 +74,7 @@ namespace AxOfficeControlLIB {
       }
       // There are 10 slots, matching the full AddSecHandSign2 overload. This variant has no
       // left/top/relative, so placement is left to the control.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecHandSign2");
       m.Invoke(ocx, p);
@@ -93,7 +93,7 @@ namespace AxOfficeControlLIB {
       }
       // There are 15 slots: username plus 14 Missing values, covering position, barcode type, data
       // and all flags of the full AddSecBarCode.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecBarCode");
       m.Invoke(ocx, p);
@@ -113,7 +113,7 @@ namespace AxOfficeControlLIB {
       }
       // There are 13 slots, matching the full AddSecBarCode2 overload, which has no
       // left/top/relative.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecBarCode2");
       m.Invoke(ocx, p);
@@ -209,7 +209,7 @@ namespace AxOfficeControlLIB {
       }
       // There are 13 slots, matching the full AddSecSignFromEkey, including ekeySignIndex, which
       // is left to the control's default.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecSignFromEkey");
       m.Invoke(ocx, p);
@@ -228,7 +228,7 @@ namespace AxOfficeControlLIB {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSecSignFromEkey2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       // There are 11 slots, matching the full AddSecSignFromEkey2 overload.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSecSignFromEkey2");
       m.Invoke(ocx, p);
@@ -321,7 +321,7 @@ namespace AxOfficeControlLIB {
       }
       // There are 8 slots, matching the full AddSignFromEKey. Note that its parameter order
       // differs from the AddSecSign family, with signkey before relative.
-      object[] p = new object[] {(object)username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("AddSignFromEKey");
       m.Invoke(ocx, p);
@@ -339,7 +339,7 @@ namespace AxOfficeControlLIB {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAsHTMLFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       // There are 3 slots: fileName, then promptSelect and htmlVer omitted.
-      object[] p = new object[] {(object)fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("SaveAsHTMLFile");
       m.Invoke(ocx, p);
@@ -421,7 +421,7 @@ namespace AxOfficeControlLIB {
         throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoOCR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
       }
       // There are 3 slots: fileName, then prompt and insertParagraph omitted.
-      object[] p = new object[] {(object)fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
+      object[] p = new object[] {fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value};
       Type t = typeof(IOfficeControl);
       System.Reflection.MethodInfo m = t.GetMethod("DoOCR");
       m.Invoke(ocx, p);

@@ -268,7 +268,7 @@ namespace AxOfficeControlLIB
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BorderStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
 
-				ocx.BorderStyle = (OfficeControlLIB.calnonoBorderStyle)value;
+				ocx.BorderStyle = value;
 			}
 		}
 	    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
