@@ -161,15 +161,15 @@ namespace AxOfficeControlLIB
             // rangeValue slot; a direct call on ocx would need an explicit value. The array length
             // must match the parameter count of the interface method, or Invoke throws
             // TargetParameterCountException.
-            object[] paramaters = new object[] { nProtectType ,System.Reflection.Missing.Value };
+            object[] parameters = new object[] { nProtectType ,System.Reflection.Missing.Value };
             System.Type t = typeof(OfficeControlLIB.IOfficeControl);
             // GetMethod by name alone throws AmbiguousMatchException if the interface ever
             // declares more than one method with this name, and returns null if it declares none,
             // so Invoke then throws NullReferenceException.
-            System.Reflection.MethodInfo prop = t.GetMethod("SetSecSignProtectRangeMode");
+            System.Reflection.MethodInfo method = t.GetMethod("SetSecSignProtectRangeMode");
             // Exceptions raised inside the control arrive wrapped in TargetInvocationException
             // here, unlike the two-argument overload, which lets them propagate unwrapped.
-            prop.Invoke(this.ocx, paramaters);
+            method.Invoke(this.ocx, parameters);
         }
 
         public virtual void SetSecSignProtectRangeMode(int nProtectType, object rangeValue)
@@ -193,12 +193,12 @@ namespace AxOfficeControlLIB
             // The three trailing Missing.Value entries leave promptSelect, sheetName and isShowMsg
             // at the control's own defaults. The array must keep exactly four elements to match
             // the interface signature.
-            object[] paramaters = new object[] { fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
+            object[] parameters = new object[] { fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type t = typeof(OfficeControlLIB.IOfficeControl);
-            System.Reflection.MethodInfo prop = t.GetMethod("SaveAsTifFile");
+            System.Reflection.MethodInfo method = t.GetMethod("SaveAsTifFile");
             // Errors from the control surface as TargetInvocationException, not as the direct COM
             // exception the four-argument overload throws.
-            prop.Invoke(this.ocx, paramaters);
+            method.Invoke(this.ocx, parameters);
         }
 
         public virtual void SaveAsTifFile(String fileName, Object promptSelect, Object sheetName, Object isShowMsg)
