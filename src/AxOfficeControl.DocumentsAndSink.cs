@@ -20,14 +20,13 @@ namespace AxOfficeControlLIB {
             paramsArray[0] = document;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             // GetMethod by name needs exactly one method of this name on IOfficeControl. A second
             // overload there would make this throw AmbiguousMatchException.
             System.Reflection.MethodInfo targMethod = targ.GetMethod("OpenLocalFile");
             // On this path, an error raised inside the component arrives wrapped in
             // TargetInvocationException, not as the bare COMException the direct overloads throw.
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         /// <summary>
@@ -53,10 +52,9 @@ namespace AxOfficeControlLIB {
             paramsArray[0] = uRL;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("OpenFromURL");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void OpenFromURL(object uRL, object readOnly, object progId) {
@@ -78,10 +76,9 @@ namespace AxOfficeControlLIB {
             paramsArray[0] = System.Reflection.Missing.Value;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("SaveToLocal");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void SaveToLocal(object saveAsDocument, object overwriteExisting, object isPrompt) {
@@ -106,12 +103,11 @@ namespace AxOfficeControlLIB {
             paramsArray[3] = System.Reflection.Missing.Value;
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("SaveToURL");
             // The cast assumes the component returns a string or null. Any other returned type
             // would throw InvalidCastException here.
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -138,10 +134,9 @@ namespace AxOfficeControlLIB {
             paramsArray[3] = System.Reflection.Missing.Value;
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("BeginSaveToURL");
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -163,10 +158,9 @@ namespace AxOfficeControlLIB {
             }
             object[] paramsArray = new object[1];
             paramsArray[0] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("PrintOut");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void PrintOut(object promptToSelectPrinter) {
@@ -243,10 +237,9 @@ namespace AxOfficeControlLIB {
             paramsArray[5] = System.Reflection.Missing.Value;
             paramsArray[6] = System.Reflection.Missing.Value;
             paramsArray[7] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("DoHandSign");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void DoHandSign(string username, object ps, object pclr, object psize, object left, object top, object canChangePen, object signkey) {
@@ -272,10 +265,9 @@ namespace AxOfficeControlLIB {
             paramsArray[6] = System.Reflection.Missing.Value;
             paramsArray[7] = System.Reflection.Missing.Value;
             paramsArray[8] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("AddSignFromURL");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void AddSignFromURL(string username, string uRL, object left, object top, object signkey, object relative, object scale, object zorder, object signpass) {
@@ -302,10 +294,9 @@ namespace AxOfficeControlLIB {
             paramsArray[7] = System.Reflection.Missing.Value;
             paramsArray[8] = System.Reflection.Missing.Value;
             paramsArray[9] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("AddSignFromLocal");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void AddSignFromLocal(string username, string fileName, object promptSelect, object left, object top, object signkey, object relative, object scale, object zorder, object signpass) {
@@ -330,10 +321,9 @@ namespace AxOfficeControlLIB {
             paramsArray[6] = System.Reflection.Missing.Value;
             paramsArray[7] = System.Reflection.Missing.Value;
             paramsArray[8] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("AddPicFromURL");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void AddPicFromURL(string uRL, object isFloat, object left, object top, object relative, object scale, object zorder, object isDoOCR, object isTransBackground) {
@@ -359,10 +349,9 @@ namespace AxOfficeControlLIB {
             paramsArray[7] = System.Reflection.Missing.Value;
             paramsArray[8] = System.Reflection.Missing.Value;
             paramsArray[9] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("AddPicFromLocal");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void AddPicFromLocal(string fileName, object promptSelect, object isFloat, object left, object top, object relative, object scale, object zorder, object isDoOCR, object isTransBackground) {
@@ -387,10 +376,9 @@ namespace AxOfficeControlLIB {
             paramsArray[3] = System.Reflection.Missing.Value;
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("DoHandDraw");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void DoHandDraw(object ps, object pclr, object psize, object left, object top, object canChangePen) {
@@ -411,10 +399,9 @@ namespace AxOfficeControlLIB {
             object[] paramsArray = new object[2];
             paramsArray[0] = System.Reflection.Missing.Value;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("DoCheckSign");
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -440,10 +427,9 @@ namespace AxOfficeControlLIB {
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
             paramsArray[6] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("PublishAsHTMLToURL");
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -465,10 +451,9 @@ namespace AxOfficeControlLIB {
             paramsArray[0] = uRL;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("AddTemplateFromURL");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void AddTemplateFromURL(string uRL, object isConfirmConversions, object fileExtName) {
@@ -487,10 +472,9 @@ namespace AxOfficeControlLIB {
             object[] paramsArray = new object[2];
             paramsArray[0] = uRL;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("DoWebGet");
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -512,10 +496,9 @@ namespace AxOfficeControlLIB {
             paramsArray[0] = uRL;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("DoWebExecute");
-            string result = ((string)(targMethod.Invoke(ocx, args)));
+            string result = ((string)(targMethod.Invoke(ocx, paramsArray)));
             return result;
         }
         
@@ -540,10 +523,9 @@ namespace AxOfficeControlLIB {
             paramsArray[3] = password;
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] args = paramsArray;
             System.Type targ = typeof(OfficeControlLIB.IOfficeControl);
             System.Reflection.MethodInfo targMethod = targ.GetMethod("OpenFromODBCds");
-            targMethod.Invoke(ocx, args);
+            targMethod.Invoke(ocx, paramsArray);
         }
         
         public virtual void OpenFromODBCds(string dsName, string selectSQL, string username, string password, object readOnly, object progId) {

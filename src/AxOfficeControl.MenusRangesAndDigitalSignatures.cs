@@ -22,8 +22,7 @@ namespace AxOfficeControlLIB
             // here 11 (username plus ten Missing.Value). Missing.Value is passed to COM as an
             // omitted optional argument, so the control uses its own default for each of them. A
             // null here would instead be sent as an explicit empty value.
-            object[] objArray1 = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             // GetMethod looks the method up by name only. It throws AmbiguousMatchException if the
             // interface has more than one method with that name, and it returns null if none is
@@ -52,8 +51,7 @@ namespace AxOfficeControlLIB
             }
             // Holds 9 items: username plus eight omitted values, matching the nine parameters of
             // the long AddSecKeyBoardComment2 overload.
-            object[] objArray1 = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("AddSecKeyBoardComment2");
             method.Invoke(ocx, args);
@@ -77,8 +75,7 @@ namespace AxOfficeControlLIB
             // Holds 12 items: URL and field name plus ten omitted values. This count must stay in
             // step with the twelve parameters of the long overload. The owner password and the
             // print and copy permissions are left to the control's defaults.
-            object[] objArray1 = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("PublishAsPDFToURL");
             method.Invoke(ocx, args);
@@ -110,8 +107,7 @@ namespace AxOfficeControlLIB
             }
             // The interface takes four parameters here. Only the document and its size are given;
             // readOnly and progId are omitted.
-            object[] objArray1 = new object[] { pvarValue, docSize, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { pvarValue, docSize, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("OpenFromVariant");
             method.Invoke(ocx, args);
@@ -141,8 +137,7 @@ namespace AxOfficeControlLIB
             }
             // Five omitted values, one for each of left, top, relative, scale and isFloat, so the
             // control chooses the position and size.
-            object[] objArray1 = new object[] { System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("DoHandDraw2");
             method.Invoke(ocx, args);
@@ -165,8 +160,7 @@ namespace AxOfficeControlLIB
             }
             // Six items: username plus five omitted values for signkey, left, top, relative and
             // scale.
-            object[] objArray1 = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { username, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("DoHandSign2");
             method.Invoke(ocx, args);
@@ -202,8 +196,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("OpenNCOFromLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Two items: the file name plus an omitted promptSelect.
-            object[] objArray1 = new object[] { fileName, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { fileName, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("OpenNCOFromLocal");
             method.Invoke(ocx, args);
@@ -225,8 +218,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("SaveNCOToLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same layout as OpenNCOFromLocal: the file name and an omitted promptSelect.
-            object[] objArray1 = new object[] { fileName, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { fileName, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("SaveNCOToLocal");
             method.Invoke(ocx, args);
@@ -258,8 +250,7 @@ namespace AxOfficeControlLIB
             }
             // Six items: URL and field name plus four omitted values for cPARA, fileName, hTMLForm
             // and isShowUI.
-            object[] objArray1 = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("SaveNCOToURL");
             // Invoke returns object. The cast yields null if the control returns no string, and it
@@ -287,8 +278,7 @@ namespace AxOfficeControlLIB
             // Four items: the caption plus omitted isSeparator, isNeedOpenDoc and cmnuID. This
             // array must be kept the same length as the one in AddFileMenuItem below if either
             // interface method changes.
-            object[] objArray1 = new object[] { cmnuCaption, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { cmnuCaption, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("AddCustomMenuItem");
             method.Invoke(ocx, args);
@@ -332,8 +322,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("AddFileMenuItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Four items, laid out the same way as in AddCustomMenuItem.
-            object[] objArray1 = new object[] { cmnuCaption, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { cmnuCaption, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("AddFileMenuItem");
             method.Invoke(ocx, args);
@@ -373,8 +362,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("AddTemplateFromLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Three items: the file name plus omitted promptSelect and isConfirmConversions.
-            object[] objArray1 = new object[] { fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { fileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("AddTemplateFromLocal");
             method.Invoke(ocx, args);
@@ -396,8 +384,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("AddNCOTemplateFromLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Two items: the file name plus an omitted promptSelect.
-            object[] objArray1 = new object[] { fileName, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { fileName, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("AddNCOTemplateFromLocal");
             method.Invoke(ocx, args);
@@ -433,8 +420,7 @@ namespace AxOfficeControlLIB
             }
             // Six items: vbool plus five omitted values for password, protectOption, protectType,
             // protectCellFormat and protectCellSize.
-            object[] objArray1 = new object[] { vbool, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { vbool, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("SetReadOnly");
             method.Invoke(ocx, args);
@@ -456,8 +442,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("SaveSignOrDrawPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Two items: the file name plus an omitted isTransparent.
-            object[] objArray1 = new object[] { fileName, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { fileName, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("SaveSignOrDrawPicture");
             method.Invoke(ocx, args);
@@ -488,8 +473,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("SaveHandSignToURL", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Five items: URL and field name plus omitted cPARA, fileName and hTMLForm.
-            object[] objArray1 = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { uRL, fileFieldName, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("SaveHandSignToURL");
             // Same cast rule as in SaveNCOToURL: a null return stays null, and a non-string return
@@ -640,8 +624,7 @@ namespace AxOfficeControlLIB
             }
             // One item: isSilent is omitted, so the control decides whether to show its
             // verification UI.
-            object[] objArray1 = new object[] { System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("VerifyDigitalSignature");
             method.Invoke(ocx, args);
@@ -682,8 +665,7 @@ namespace AxOfficeControlLIB
                 throw new AxHost.InvalidActiveXStateException("Activate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // One item: active is omitted, so the control uses its default activation state.
-            object[] objArray1 = new object[] { System.Reflection.Missing.Value };
-            object[] args = objArray1;
+            object[] args = new object[] { System.Reflection.Missing.Value };
             System.Type type = typeof(OfficeControlLIB.IOfficeControl);
             MethodInfo method = type.GetMethod("Activate");
             method.Invoke(ocx, args);
