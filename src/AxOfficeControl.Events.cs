@@ -1,10 +1,8 @@
 namespace AxOfficeControlLIB
 {
     using System;
-    using System.Drawing.Design;
     using System.Threading;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
 
     public partial class AxOfficeControl : AxHost
     {

@@ -1,6 +1,5 @@
 namespace AxOfficeControlLIB
 {
-    using System;
     using System.Reflection;
     using System.Windows.Forms;
 

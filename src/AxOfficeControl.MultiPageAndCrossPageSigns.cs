@@ -1,11 +1,5 @@
 namespace AxOfficeControlLIB
 {
-    using System;
-    using System.Reflection;
-    using System.Security.Permissions;
-    using System.Windows.Forms;
-    using AxHost = System.Windows.Forms.AxHost;
-
     public partial class AxOfficeControl : System.Windows.Forms.AxHost
     {
         #region methods exposed

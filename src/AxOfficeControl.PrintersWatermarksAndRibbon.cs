@@ -2,7 +2,6 @@ namespace AxOfficeControlLIB
 {
     using OfficeControlLIB;
     using System;
-    using System.Reflection;
     using System.Windows.Forms;
 
     public partial class AxOfficeControl : AxHost

@@ -1,7 +1,5 @@
 using System;
-using System.Security.Permissions;
 using System.Windows.Forms;
-using System.Drawing.Design;
 using OfficeControlLIB;
 
 namespace AxOfficeControlLIB {

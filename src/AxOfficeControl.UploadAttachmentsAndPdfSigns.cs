@@ -2,10 +2,7 @@ namespace AxOfficeControlLIB
 {
     using OfficeControlLIB;
     using System;
-    using System.ComponentModel.Design;
-    using System.Drawing.Design;
     using System.Reflection;
-    using System.Resources;
     using System.Windows.Forms;
 
     public partial class AxOfficeControl : AxHost
